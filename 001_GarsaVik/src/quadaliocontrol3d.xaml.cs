@@ -8,12 +8,12 @@ namespace GarsaVik
     /// <summary>
     /// Logika interakcji dla klasy quadaliocontrol3d.xaml
     /// </summary>
-    public partial class QuadalioControl3D : UserControl
+    public partial class IntergonControl3D : UserControl
     {
         /// <summary>
         /// Control whose public methods each forward one call to the inner viewport.
         /// </summary>
-        public QuadalioControl3D()
+        public IntergonControl3D()
         {
             InitializeComponent();
         }

@@ -13,8 +13,6 @@ using System.Windows.Controls;
 
 using DocumentFormat.OpenXml.Wordprocessing;
 
-using BodyModel;
-using QuestPDF.Infrastructure;
 using Border1 = DocumentFormat.OpenXml.Spreadsheet.Border;
 using Brushes = System.Drawing.Brushes;
 using QuestPDF.Helpers;

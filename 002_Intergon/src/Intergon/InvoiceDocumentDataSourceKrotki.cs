@@ -1,12 +1,11 @@
 using DocumentFormat.OpenXml;
-using IntergonForm;
+using static Intergon.IntergonForm;
 using QuestPDF.Helpers;
 using System.Collections.Generic;
 using System.ComponentModel.Design.Serialization;
 using System.Diagnostics.Eventing.Reader;
 using System.Drawing.Imaging;
 using System.Xml.Schema;
-using static Helix.GarsaVik;
 using static Intergon.InvoiceDocumentDataSource;
 using static System.Net.Mime.MediaTypeNames;
 using Document = QuestPDF.Fluent.Document;
@@ -16,7 +15,7 @@ namespace Intergon;
 
 /// <summary>
 /// Builds the data model for the short report by reading static members of
-/// IntergonForm.IntergonForm. The values are whatever those statics hold at the moment of the call,
+/// IntergonForm. The values are whatever those statics hold at the moment of the call,
 /// so the form must have filled them before the report is generated.
 /// </summary>
 public static class InvoiceDocumentDataSourceKrotki
@@ -31,39 +30,39 @@ public static class InvoiceDocumentDataSourceKrotki
         // call can still show up in the model if the report is rendered later.
         return new InvoiceModelKrotki
         {
-            TextRekomendacjeSzyja =IntergonForm.IntergonForm.TextDoPrzeniesieniaSzyja,
-            TextRekomendacjePlecy =IntergonForm.IntergonForm.TextDoPrzeniesieniaPlecy,
-            TextRekomendacjeGornaLewa =IntergonForm.IntergonForm.TextDoPrzeniesieniaGornaLewa,
-            TextRekomendacjeGornaPrawa =IntergonForm.IntergonForm.TextDoPrzeniesieniaGornaPrawa,
-            TextRekomendacjeDolnaLewa =IntergonForm.IntergonForm.TextDoPrzeniesieniaDolnaLewa,
-            TextRekomendacjeDolnaPrawa =IntergonForm.IntergonForm.TextDoPrzeniesieniaDolnaPrawa,
+            TextRekomendacjeSzyja =IntergonForm.TextDoPrzeniesieniaSzyja,
+            TextRekomendacjePlecy =IntergonForm.TextDoPrzeniesieniaPlecy,
+            TextRekomendacjeGornaLewa =IntergonForm.TextDoPrzeniesieniaGornaLewa,
+            TextRekomendacjeGornaPrawa =IntergonForm.TextDoPrzeniesieniaGornaPrawa,
+            TextRekomendacjeDolnaLewa =IntergonForm.TextDoPrzeniesieniaDolnaLewa,
+            TextRekomendacjeDolnaPrawa =IntergonForm.TextDoPrzeniesieniaDolnaPrawa,
 
-            TPodstawowaSzyja =IntergonForm.IntergonForm.DoPrzeniesieniaOperacjaPodstawowaSzyja,
-            TPodstawowaPlecy =IntergonForm.IntergonForm.DoPrzeniesieniaOperacjaPodstawowaPlecy,
-            TPodstawowaGornaLewa =IntergonForm.IntergonForm.DoPrzeniesieniaOperacjaPodstawowaGornaLewa,
-            TPodstawowaGornaPrawa =IntergonForm.IntergonForm.DoPrzeniesieniaOperacjaPodstawowaGornaPrawa,
-            TPodstawowaDolnaLewa =IntergonForm.IntergonForm.DoPrzeniesieniaOperacjaPodstawowaDolnaLewa,
-            TPodstawowaDolnaPrawa =IntergonForm.IntergonForm.DoPrzeniesieniaOperacjaPodstawowaDolnaPrawa,
+            TPodstawowaSzyja =IntergonForm.DoPrzeniesieniaOperacjaPodstawowaSzyja,
+            TPodstawowaPlecy =IntergonForm.DoPrzeniesieniaOperacjaPodstawowaPlecy,
+            TPodstawowaGornaLewa =IntergonForm.DoPrzeniesieniaOperacjaPodstawowaGornaLewa,
+            TPodstawowaGornaPrawa =IntergonForm.DoPrzeniesieniaOperacjaPodstawowaGornaPrawa,
+            TPodstawowaDolnaLewa =IntergonForm.DoPrzeniesieniaOperacjaPodstawowaDolnaLewa,
+            TPodstawowaDolnaPrawa =IntergonForm.DoPrzeniesieniaOperacjaPodstawowaDolnaPrawa,
 
-            TextOcenaSzyja =IntergonForm.IntergonForm.TextDoPrzeniesieniaOcenaSzyja,
-            TextOcenaPlecy =IntergonForm.IntergonForm.TextDoPrzeniesieniaOcenaPlecy,
-            TextOcenaGornaLewa =IntergonForm.IntergonForm.TextDoPrzeniesieniaOcenaGornaLewa,
-            TextOcenaGornaPrawa =IntergonForm.IntergonForm.TextDoPrzeniesieniaOcenaGornaPrawa,
-            TextOcenaDolnaLewa =IntergonForm.IntergonForm.TextDoPrzeniesieniaOcenaDolnaLewa,
-            TextOcenaDolnaPrawa =IntergonForm.IntergonForm.TextDoPrzeniesieniaOcenaDolnaPrawa,
-            TCzynnoscGornaPrawaChron =IntergonForm.IntergonForm.DoPrzeniesieniaCzynnoscGornaPrawaChron,
-            TCzynnoscGornaLewaChron =IntergonForm.IntergonForm.DoPrzeniesieniaCzynnoscGornaLewaChron,
-            TCzynnoscDolnaPrawaChron =IntergonForm.IntergonForm.DoPrzeniesieniaCzynnoscDolnaPrawaChron,
-            TCzynnoscDolnaLewaChron =IntergonForm.IntergonForm.DoPrzeniesieniaCzynnoscDolnaLewaChron,
-            TCzynnoscSzyjaChron =IntergonForm.IntergonForm.DoPrzeniesieniaCzynnoscSzyjaChron,
-            TCzynnoscPlecyChron =IntergonForm.IntergonForm.DoPrzeniesieniaCzynnoscPlecyChron,
+            TextOcenaSzyja =IntergonForm.TextDoPrzeniesieniaOcenaSzyja,
+            TextOcenaPlecy =IntergonForm.TextDoPrzeniesieniaOcenaPlecy,
+            TextOcenaGornaLewa =IntergonForm.TextDoPrzeniesieniaOcenaGornaLewa,
+            TextOcenaGornaPrawa =IntergonForm.TextDoPrzeniesieniaOcenaGornaPrawa,
+            TextOcenaDolnaLewa =IntergonForm.TextDoPrzeniesieniaOcenaDolnaLewa,
+            TextOcenaDolnaPrawa =IntergonForm.TextDoPrzeniesieniaOcenaDolnaPrawa,
+            TCzynnoscGornaPrawaChron =IntergonForm.DoPrzeniesieniaCzynnoscGornaPrawaChron,
+            TCzynnoscGornaLewaChron =IntergonForm.DoPrzeniesieniaCzynnoscGornaLewaChron,
+            TCzynnoscDolnaPrawaChron =IntergonForm.DoPrzeniesieniaCzynnoscDolnaPrawaChron,
+            TCzynnoscDolnaLewaChron =IntergonForm.DoPrzeniesieniaCzynnoscDolnaLewaChron,
+            TCzynnoscSzyjaChron =IntergonForm.DoPrzeniesieniaCzynnoscSzyjaChron,
+            TCzynnoscPlecyChron =IntergonForm.DoPrzeniesieniaCzynnoscPlecyChron,
 
 
-            WiekQQ =IntergonForm.IntergonForm.WiekQ,
-            PlecQQ =IntergonForm.IntergonForm.PlecQ,
-            NazwaDoPrzeniesieniaImage =IntergonForm.IntergonForm.DoPrzeniesieniaTabelaNazwyImage,
+            WiekQQ =IntergonForm.WiekQ,
+            PlecQQ =IntergonForm.PlecQ,
+            NazwaDoPrzeniesieniaImage =IntergonForm.DoPrzeniesieniaTabelaNazwyImage,
 
-            NazwaStanowiskaKrotki =IntergonForm.IntergonForm.PrzenmLastFileNameKrotki,
+            NazwaStanowiskaKrotki =IntergonForm.PrzenmLastFileNameKrotki,
 
             QTextWlasny = CPlikIntegron.textToQUEST,
             Comments = Placeholders.Paragraph(),

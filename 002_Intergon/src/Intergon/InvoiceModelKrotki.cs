@@ -1,4 +1,4 @@
-using IntergonForm;
+using static Intergon.IntergonForm;
 using System.Collections.Generic;
 
 namespace Intergon

@@ -7,7 +7,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Quadalio
+namespace Intergon
 {
     public class AppendResults
     {

@@ -1,4 +1,4 @@
-namespace Quadalio
+namespace Intergon
 {
     internal class CRowToCzynnosc
     {

@@ -1,4 +1,4 @@
-namespace Quadalio
+namespace Intergon
 {
     /// <summary>
     /// Basic employee data: age, sex code and a free-text comment.

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Linq;
 using GarsaVik;
 
-namespace Quadalio
+namespace Intergon
 {
     internal class ElementOperacji
     {

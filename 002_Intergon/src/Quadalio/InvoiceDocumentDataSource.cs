@@ -8,10 +8,10 @@ using Table = DocumentFormat.OpenXml.Wordprocessing.Table;
 using TableRow = DocumentFormat.OpenXml.Wordprocessing.TableRow;
 using TableCell = DocumentFormat.OpenXml.Wordprocessing.TableCell;
 using DocumentFormat.OpenXml.Wordprocessing;
-namespace Quadalio
+namespace Intergon
 {
     /// <summary>
-    /// Builds the model the report is printed from by reading static fields on QuadalioForm, so it
+    /// Builds the model the report is printed from by reading static fields on IntergonForm, so it
     /// reflects whatever the form last stored there.
     /// </summary>
     public static class InvoiceDocumentDataSource
@@ -27,50 +27,50 @@ namespace Quadalio
             // and a new region needs an entry in every group.
             InvoiceModel d = new InvoiceModel()
             {
-                TGlownaSzyja = QuadalioForm.DoPrzeniesieniaOperacjaGlownaSzyja,
-                TGlownaPlecy = QuadalioForm.DoPrzeniesieniaOperacjaGlownaPlecy,
-                TGlownaGornaLewa = QuadalioForm.DoPrzeniesieniaOperacjaGlownaGornaLewa,
-                TGlownaGornaPrawa = QuadalioForm.DoPrzeniesieniaOperacjaGlownaGornaPrawa,
-                TGlownaDolnaLewa = QuadalioForm.DoPrzeniesieniaOperacjaGlownaDolnaLewa,
-                TGlownaDolnaPrawa = QuadalioForm.DoPrzeniesieniaOperacjaGlownaDolnaPrawa,
-                TPodstawowaSzyja = QuadalioForm.DoPrzeniesieniaOperacjaPodstawowaSzyja,
-                TPodstawowaPlecy = QuadalioForm.DoPrzeniesieniaOperacjaPodstawowaPlecy,
-                TPodstawowaGornaLewa = QuadalioForm.DoPrzeniesieniaOperacjaPodstawowaGornaLewa,
-                TPodstawowaGornaPrawa = QuadalioForm.DoPrzeniesieniaOperacjaPodstawowaGornaPrawa,
-                TPodstawowaDolnaLewa = QuadalioForm.DoPrzeniesieniaOperacjaPodstawowaDolnaLewa,
-                TPodstawowaDolnaPrawa = QuadalioForm.DoPrzeniesieniaOperacjaPodstawowaDolnaPrawa,
-                TCzynnoscGornaPrawa = QuadalioForm.DoPrzeniesieniaCzynnoscGornaPrawa, //tczynnosci
-                TCzynnoscGornaLewa = QuadalioForm.DoPrzeniesieniaCzynnoscGornaLewa,
-                TCzynnoscDolnaPrawa = QuadalioForm.DoPrzeniesieniaCzynnoscDolnaPrawa,
-                TCzynnoscDolnaLewa = QuadalioForm.DoPrzeniesieniaCzynnoscDolnaLewa,
-                TCzynnoscSzyja = QuadalioForm.DoPrzeniesieniaCzynnoscSzyja,
-                TCzynnoscPlecy = QuadalioForm.DoPrzeniesieniaCzynnoscPlecy,
-                TextRekomendacjeSzyja = QuadalioForm.TextDoPrzeniesieniaSzyja,
-                TextRekomendacjePlecy = QuadalioForm.TextDoPrzeniesieniaPlecy,
-                TextRekomendacjeGornaLewa = QuadalioForm.TextDoPrzeniesieniaGornaLewa,
-                TextRekomendacjeGornaPrawa = QuadalioForm.TextDoPrzeniesieniaGornaPrawa,
-                TextRekomendacjeDolnaLewa = QuadalioForm.TextDoPrzeniesieniaDolnaLewa,
-                TextRekomendacjeDolnaPrawa = QuadalioForm.TextDoPrzeniesieniaDolnaPrawa,
-                TextOcenaSzyja = QuadalioForm.TextDoPrzeniesieniaOcenaSzyja,
-                TextOcenaPlecy = QuadalioForm.TextDoPrzeniesieniaOcenaPlecy,
-                TextOcenaGornaLewa = QuadalioForm.TextDoPrzeniesieniaOcenaGornaLewa,
-                TextOcenaGornaPrawa = QuadalioForm.TextDoPrzeniesieniaOcenaGornaPrawa,
-                TextOcenaDolnaLewa = QuadalioForm.TextDoPrzeniesieniaOcenaDolnaLewa,
-                TextOcenaDolnaPrawa = QuadalioForm.TextDoPrzeniesieniaOcenaDolnaPrawa,
+                TGlownaSzyja = IntergonForm.DoPrzeniesieniaOperacjaGlownaSzyja,
+                TGlownaPlecy = IntergonForm.DoPrzeniesieniaOperacjaGlownaPlecy,
+                TGlownaGornaLewa = IntergonForm.DoPrzeniesieniaOperacjaGlownaGornaLewa,
+                TGlownaGornaPrawa = IntergonForm.DoPrzeniesieniaOperacjaGlownaGornaPrawa,
+                TGlownaDolnaLewa = IntergonForm.DoPrzeniesieniaOperacjaGlownaDolnaLewa,
+                TGlownaDolnaPrawa = IntergonForm.DoPrzeniesieniaOperacjaGlownaDolnaPrawa,
+                TPodstawowaSzyja = IntergonForm.DoPrzeniesieniaOperacjaPodstawowaSzyja,
+                TPodstawowaPlecy = IntergonForm.DoPrzeniesieniaOperacjaPodstawowaPlecy,
+                TPodstawowaGornaLewa = IntergonForm.DoPrzeniesieniaOperacjaPodstawowaGornaLewa,
+                TPodstawowaGornaPrawa = IntergonForm.DoPrzeniesieniaOperacjaPodstawowaGornaPrawa,
+                TPodstawowaDolnaLewa = IntergonForm.DoPrzeniesieniaOperacjaPodstawowaDolnaLewa,
+                TPodstawowaDolnaPrawa = IntergonForm.DoPrzeniesieniaOperacjaPodstawowaDolnaPrawa,
+                TCzynnoscGornaPrawa = IntergonForm.DoPrzeniesieniaCzynnoscGornaPrawa, //tczynnosci
+                TCzynnoscGornaLewa = IntergonForm.DoPrzeniesieniaCzynnoscGornaLewa,
+                TCzynnoscDolnaPrawa = IntergonForm.DoPrzeniesieniaCzynnoscDolnaPrawa,
+                TCzynnoscDolnaLewa = IntergonForm.DoPrzeniesieniaCzynnoscDolnaLewa,
+                TCzynnoscSzyja = IntergonForm.DoPrzeniesieniaCzynnoscSzyja,
+                TCzynnoscPlecy = IntergonForm.DoPrzeniesieniaCzynnoscPlecy,
+                TextRekomendacjeSzyja = IntergonForm.TextDoPrzeniesieniaSzyja,
+                TextRekomendacjePlecy = IntergonForm.TextDoPrzeniesieniaPlecy,
+                TextRekomendacjeGornaLewa = IntergonForm.TextDoPrzeniesieniaGornaLewa,
+                TextRekomendacjeGornaPrawa = IntergonForm.TextDoPrzeniesieniaGornaPrawa,
+                TextRekomendacjeDolnaLewa = IntergonForm.TextDoPrzeniesieniaDolnaLewa,
+                TextRekomendacjeDolnaPrawa = IntergonForm.TextDoPrzeniesieniaDolnaPrawa,
+                TextOcenaSzyja = IntergonForm.TextDoPrzeniesieniaOcenaSzyja,
+                TextOcenaPlecy = IntergonForm.TextDoPrzeniesieniaOcenaPlecy,
+                TextOcenaGornaLewa = IntergonForm.TextDoPrzeniesieniaOcenaGornaLewa,
+                TextOcenaGornaPrawa = IntergonForm.TextDoPrzeniesieniaOcenaGornaPrawa,
+                TextOcenaDolnaLewa = IntergonForm.TextDoPrzeniesieniaOcenaDolnaLewa,
+                TextOcenaDolnaPrawa = IntergonForm.TextDoPrzeniesieniaOcenaDolnaPrawa,
 
 
-         TCzynnoscGornaPrawaChron = QuadalioForm.DoPrzeniesieniaCzynnoscGornaPrawaChron, //tczynnosci
- TCzynnoscGornaLewaChron = QuadalioForm.DoPrzeniesieniaCzynnoscGornaLewaChron,
- TCzynnoscDolnaPrawaChron = QuadalioForm.DoPrzeniesieniaCzynnoscDolnaPrawaChron,
- TCzynnoscDolnaLewaChron = QuadalioForm.DoPrzeniesieniaCzynnoscDolnaLewaChron,
- TCzynnoscSzyjaChron = QuadalioForm.DoPrzeniesieniaCzynnoscSzyjaChron,
- TCzynnoscPlecyChron = QuadalioForm.DoPrzeniesieniaCzynnoscPlecyChron,
+         TCzynnoscGornaPrawaChron = IntergonForm.DoPrzeniesieniaCzynnoscGornaPrawaChron, //tczynnosci
+ TCzynnoscGornaLewaChron = IntergonForm.DoPrzeniesieniaCzynnoscGornaLewaChron,
+ TCzynnoscDolnaPrawaChron = IntergonForm.DoPrzeniesieniaCzynnoscDolnaPrawaChron,
+ TCzynnoscDolnaLewaChron = IntergonForm.DoPrzeniesieniaCzynnoscDolnaLewaChron,
+ TCzynnoscSzyjaChron = IntergonForm.DoPrzeniesieniaCzynnoscSzyjaChron,
+ TCzynnoscPlecyChron = IntergonForm.DoPrzeniesieniaCzynnoscPlecyChron,
 
 
-WiekQQ = QuadalioForm.WiekQ,
-PlecQQ = QuadalioForm.PlecQ,
-NazwaDoPrzeniesieniaImage = QuadalioForm.DoPrzeniesieniaTabelaNazwyImage,
-NazwaStanowiska = QuadalioForm.PrzenmLastFileName,
+WiekQQ = IntergonForm.WiekQ,
+PlecQQ = IntergonForm.PlecQ,
+NazwaDoPrzeniesieniaImage = IntergonForm.DoPrzeniesieniaTabelaNazwyImage,
+NazwaStanowiska = IntergonForm.PrzenmLastFileName,
 QTextWlasny = CPlikIntegron.textToQUEST,
 Comments =  Placeholders.Paragraph()
 

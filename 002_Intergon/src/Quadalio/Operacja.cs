@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using GarsaVik;
 
-namespace Quadalio
+namespace Intergon
 {
     internal class Operacja
     {

@@ -1,10 +1,10 @@
-namespace Quadalio
+namespace Intergon
 {
-  partial class QuadalioForm
+  partial class IntergonForm
   {
   private void InitializeComponentPart5()
   {
-    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QuadalioForm));
+    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IntergonForm));
     var dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
     var dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
     dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -256,7 +256,7 @@ namespace Quadalio
     this.ocenaPlecy.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDark;
     this.ocenaPlecy.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
     this.ocenaPlecy.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaPlecy.Image = global::Quadalio.Properties.Resources.plecy_big;
+    this.ocenaPlecy.Image = global::Intergon.Properties.Resources.plecy_big;
     this.ocenaPlecy.Location = new System.Drawing.Point(520, 0);
     this.ocenaPlecy.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaPlecy.Name = "ocenaPlecy";
@@ -271,7 +271,7 @@ namespace Quadalio
     this.ocenaSzyja.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDark;
     this.ocenaSzyja.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
     this.ocenaSzyja.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaSzyja.Image = global::Quadalio.Properties.Resources.szyja_big;
+    this.ocenaSzyja.Image = global::Intergon.Properties.Resources.szyja_big;
     this.ocenaSzyja.Location = new System.Drawing.Point(360, 0);
     this.ocenaSzyja.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaSzyja.Name = "ocenaSzyja";
@@ -286,7 +286,7 @@ namespace Quadalio
     this.ocenaKonczynaDolnaLewa.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDark;
     this.ocenaKonczynaDolnaLewa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
     this.ocenaKonczynaDolnaLewa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaKonczynaDolnaLewa.Image = global::Quadalio.Properties.Resources.dolna_lewa_big;
+    this.ocenaKonczynaDolnaLewa.Image = global::Intergon.Properties.Resources.dolna_lewa_big;
     this.ocenaKonczynaDolnaLewa.Location = new System.Drawing.Point(840, 0);
     this.ocenaKonczynaDolnaLewa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaKonczynaDolnaLewa.Name = "ocenaKonczynaDolnaLewa";
@@ -301,7 +301,7 @@ namespace Quadalio
     this.ocenaKonczynaDolnaPrawa.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDark;
     this.ocenaKonczynaDolnaPrawa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
     this.ocenaKonczynaDolnaPrawa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaKonczynaDolnaPrawa.Image = global::Quadalio.Properties.Resources.dolna_prawa_big;
+    this.ocenaKonczynaDolnaPrawa.Image = global::Intergon.Properties.Resources.dolna_prawa_big;
     this.ocenaKonczynaDolnaPrawa.Location = new System.Drawing.Point(680, 0);
     this.ocenaKonczynaDolnaPrawa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaKonczynaDolnaPrawa.Name = "ocenaKonczynaDolnaPrawa";
@@ -316,7 +316,7 @@ namespace Quadalio
     this.ocenaKonczynaGornaLewa.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDark;
     this.ocenaKonczynaGornaLewa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
     this.ocenaKonczynaGornaLewa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaKonczynaGornaLewa.Image = global::Quadalio.Properties.Resources.gorna_lewa_big;
+    this.ocenaKonczynaGornaLewa.Image = global::Intergon.Properties.Resources.gorna_lewa_big;
     this.ocenaKonczynaGornaLewa.Location = new System.Drawing.Point(200, 0);
     this.ocenaKonczynaGornaLewa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaKonczynaGornaLewa.Name = "ocenaKonczynaGornaLewa";
@@ -331,7 +331,7 @@ namespace Quadalio
     this.ocenaKonczynaGornaPrawa.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDark;
     this.ocenaKonczynaGornaPrawa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaKonczynaGornaPrawa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaKonczynaGornaPrawa.Image = global::Quadalio.Properties.Resources.gorna_prawa_big;
+    this.ocenaKonczynaGornaPrawa.Image = global::Intergon.Properties.Resources.gorna_prawa_big;
     this.ocenaKonczynaGornaPrawa.Location = new System.Drawing.Point(40, 0);
     this.ocenaKonczynaGornaPrawa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaKonczynaGornaPrawa.Name = "ocenaKonczynaGornaPrawa";
@@ -356,7 +356,7 @@ namespace Quadalio
     // 
     // pictureBoxWskaznikObciazenia
     // 
-    this.pictureBoxWskaznikObciazenia.Image = global::Quadalio.Properties.Resources.wskaznikObciazenia0;
+    this.pictureBoxWskaznikObciazenia.Image = global::Intergon.Properties.Resources.wskaznikObciazenia0;
     this.pictureBoxWskaznikObciazenia.Location = new System.Drawing.Point(1020, 10);
     this.pictureBoxWskaznikObciazenia.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.pictureBoxWskaznikObciazenia.Name = "pictureBoxWskaznikObciazenia";
@@ -502,7 +502,7 @@ namespace Quadalio
     this.ocenaDzienPlecy.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
     this.ocenaDzienPlecy.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaDzienPlecy.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaDzienPlecy.Image = global::Quadalio.Properties.Resources.plecy_big;
+    this.ocenaDzienPlecy.Image = global::Intergon.Properties.Resources.plecy_big;
     this.ocenaDzienPlecy.Location = new System.Drawing.Point(520, 0);
     this.ocenaDzienPlecy.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaDzienPlecy.Name = "ocenaDzienPlecy";
@@ -517,7 +517,7 @@ namespace Quadalio
     this.ocenaDzienSzyja.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
     this.ocenaDzienSzyja.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaDzienSzyja.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaDzienSzyja.Image = global::Quadalio.Properties.Resources.szyja_big;
+    this.ocenaDzienSzyja.Image = global::Intergon.Properties.Resources.szyja_big;
     this.ocenaDzienSzyja.Location = new System.Drawing.Point(360, 0);
     this.ocenaDzienSzyja.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaDzienSzyja.Name = "ocenaDzienSzyja";
@@ -532,7 +532,7 @@ namespace Quadalio
     this.ocenaDzienDolnaLewa.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
     this.ocenaDzienDolnaLewa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaDzienDolnaLewa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaDzienDolnaLewa.Image = global::Quadalio.Properties.Resources.dolna_lewa_big;
+    this.ocenaDzienDolnaLewa.Image = global::Intergon.Properties.Resources.dolna_lewa_big;
     this.ocenaDzienDolnaLewa.Location = new System.Drawing.Point(840, 0);
     this.ocenaDzienDolnaLewa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaDzienDolnaLewa.Name = "ocenaDzienDolnaLewa";
@@ -548,7 +548,7 @@ namespace Quadalio
     this.ocenaDzienDolnaPrawa.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Red;
     this.ocenaDzienDolnaPrawa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaDzienDolnaPrawa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaDzienDolnaPrawa.Image = global::Quadalio.Properties.Resources.dolna_prawa_big;
+    this.ocenaDzienDolnaPrawa.Image = global::Intergon.Properties.Resources.dolna_prawa_big;
     this.ocenaDzienDolnaPrawa.Location = new System.Drawing.Point(680, 0);
     this.ocenaDzienDolnaPrawa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaDzienDolnaPrawa.Name = "ocenaDzienDolnaPrawa";
@@ -563,7 +563,7 @@ namespace Quadalio
     this.ocenaDzienGornaLewa.FlatAppearance.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
     this.ocenaDzienGornaLewa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaDzienGornaLewa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaDzienGornaLewa.Image = global::Quadalio.Properties.Resources.gorna_lewa_big;
+    this.ocenaDzienGornaLewa.Image = global::Intergon.Properties.Resources.gorna_lewa_big;
     this.ocenaDzienGornaLewa.Location = new System.Drawing.Point(200, 0);
     this.ocenaDzienGornaLewa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaDzienGornaLewa.Name = "ocenaDzienGornaLewa";
@@ -579,7 +579,7 @@ namespace Quadalio
     this.ocenaDzienGornaPrawa.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Red;
     this.ocenaDzienGornaPrawa.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ActiveCaption;
     this.ocenaDzienGornaPrawa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-    this.ocenaDzienGornaPrawa.Image = global::Quadalio.Properties.Resources.gorna_prawa_big;
+    this.ocenaDzienGornaPrawa.Image = global::Intergon.Properties.Resources.gorna_prawa_big;
     this.ocenaDzienGornaPrawa.Location = new System.Drawing.Point(40, 0);
     this.ocenaDzienGornaPrawa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
     this.ocenaDzienGornaPrawa.Name = "ocenaDzienGornaPrawa";
@@ -644,7 +644,7 @@ namespace Quadalio
     // 
     // pictureBoxRekomendowanaPozycjaCiala
     // 
-    this.pictureBoxRekomendowanaPozycjaCiala.Image = global::Quadalio.Properties.Resources.computer_standing;
+    this.pictureBoxRekomendowanaPozycjaCiala.Image = global::Intergon.Properties.Resources.computer_standing;
     this.pictureBoxRekomendowanaPozycjaCiala.InitialImage = null;
     this.pictureBoxRekomendowanaPozycjaCiala.Location = new System.Drawing.Point(1069, 34);
     this.pictureBoxRekomendowanaPozycjaCiala.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -673,7 +673,7 @@ namespace Quadalio
     this.elementHost2.Size = new System.Drawing.Size(516, 490);
     this.elementHost2.TabIndex = 43;
     this.elementHost2.Text = "elementHost2";
-    this.elementHost2.Child = this.quadalioControl3D2;
+    this.elementHost2.Child = this.intergonControl3D2;
     // 
     // groupBox18
     // 

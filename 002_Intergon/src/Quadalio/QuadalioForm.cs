@@ -6,15 +6,14 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using IntegronV;
 using DocumentFormat.OpenXml.Wordprocessing;
 using QuestPDF.Infrastructure;
 using QuestPDF.Fluent;
-using static IntegronV.XsensGBBX;
+using Image = System.Drawing.Image;
 
-namespace Quadalio
+namespace Intergon
 {
-    public partial class QuadalioForm : Form
+    public partial class IntergonForm : Form
     {
         /// <summary>
         /// This shows the picture for the selected task. It looks for "&lt;task name&gt;.jpg" in
@@ -205,7 +204,7 @@ namespace Quadalio
 
         }
 
-        private void QuadalioForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void IntergonForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             FormCzyZapisac powitalne = new FormCzyZapisac();
             if (CPlikIntegron.mJezyk == JEZYK.Angielski)
