@@ -36,12 +36,12 @@ namespace Intergon
         public static JEZYK mJezyk = JEZYK.Polski;  
         
         /// <summary>
-        /// Each construction replaces the shared instance that Singleton() returns, and Singleton()
-        /// returns null until the first instance is constructed.
+        /// The first instance constructed (the program's own file) is the shared one that
+        /// Singleton() returns; Singleton() returns null until then.
         /// </summary>
         public CPlikIntegron()
         {
-            mSingleton = this;
+            if (mSingleton == null) mSingleton = this;
         }
 
         public static CPlikIntegron Singleton()

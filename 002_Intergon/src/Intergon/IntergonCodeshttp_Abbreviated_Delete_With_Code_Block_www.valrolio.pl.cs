@@ -22,10 +22,8 @@ namespace Intergon
             // finite tRF.
             if (tRF <= 0.15f)
             {
-                arecomendation += "Czynność ta, ze względu na obciążenie jednostkowe stanowi niewielkie zagrożenie i nie wymaga zmian. ";
-                // The Polish sentence above is always appended. This line only adds the English
-                // one after it.
-                if (CPlikIntegron.mJezyk == JEZYK.Angielski) arecomendation += "This task, due to the duration, poses low risk and does not require any changes. ";
+                if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += "Czynność ta, ze względu na obciążenie jednostkowe stanowi niewielkie zagrożenie i nie wymaga zmian. ";
+                else arecomendation += "This task, due to the duration, poses low risk and does not require any changes. ";
 
                 // The gate thresholds here (40/25/40) are higher than the per-angle thresholds
                 // below (30/20/30). An angle between the two values, for example neckQ1 = 35, is

@@ -359,8 +359,8 @@ namespace Intergon
                         table.Cell().AlignCenter().Height(150).Image(el.SciezkaZerowa);
 
 
+                    table.Cell().AlignLeft().Text(el.NazwaImageE).SemiBold().LineHeight((float)0.8).FontSize(10);
                     table.Cell().AlignLeft().Text(el.NazwaImageO).SemiBold().LineHeight((float)0.8).FontSize(10);
-                    table.Cell().AlignLeft().Text(el.NazwaImageS).SemiBold().LineHeight((float)0.8).FontSize(10);
                 }
             });
         }

@@ -155,9 +155,8 @@ namespace Intergon
                 saveFileDialog1.Title = "Writing data to file";
             }
             DialogResult result = saveFileDialog1.ShowDialog();
-            // lastFolder is first set to the chosen directory and then, on OK, overwritten with
-            // the file name only. TlastFolder takes the directory value, because it is assigned
-            // between these two steps.
+            // lastFolder is set to the chosen directory, and on OK set to it again; TlastFolder
+            // takes the same directory.
             if (saveFileDialog1.FileName != "")
                 this.lastFolder = System.IO.Path.GetDirectoryName(saveFileDialog1.FileName);
             if (saveFileDialog1.FileName != "")
@@ -175,7 +174,7 @@ namespace Intergon
             TlastFolder = lastFolder;
             if (result == DialogResult.OK)
             {
-                this.lastFolder = System.IO.Path.GetFileName(saveFileDialog1.FileName);
+                this.lastFolder = System.IO.Path.GetDirectoryName(saveFileDialog1.FileName);
             }
             else if (result == DialogResult.Cancel)
             {
