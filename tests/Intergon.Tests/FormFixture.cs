@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Intergon;
+using Xunit;
+
+namespace Intergon.Tests
+{
+    /// <summary>
+    /// One IntergonForm for the whole test run, built as Program builds it, so that its file
+    /// object is the shared one that Singleton() returns (the first CPlikIntegron made).
+    /// </summary>
+    public class FormFixture
+    {
+        public IntergonForm Form { get; } = new IntergonForm();
+
+        public FormFixture()
+        {
+            Form.CreateControl();
+        }
+
+        /// <summary>File › New, as the menu runs it.</summary>
+        public void New() => Call("nowyToolStripMenuItem_Click", null, EventArgs.Empty);
+
+        public object Call(string method, params object[] args)
+        {
+            MethodInfo m = typeof(IntergonForm).GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            try { return m.Invoke(Form, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public T Get<T>(string field) =>
+            (T)typeof(IntergonForm).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+
+        internal CPlikIntegron Plik => Get<CPlikIntegron>("mPlikIntegron");
+
+        /// <summary>
+        /// Runs <paramref name="action"/>; the first modal TDialog it opens is handed to
+        /// <paramref name="answer"/>, which fills it and closes it.
+        /// </summary>
+        public static void Answer<TDialog>(Action<TDialog> answer, Action action) where TDialog : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                answer(dialog);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        public static T Control<T>(Form form, string name) where T : Control =>
+            (T)form.Controls.Find(name, true).First();
+    }
+
+    [CollectionDefinition("Form")]
+    public class FormCollection : ICollectionFixture<FormFixture> { }
+}
