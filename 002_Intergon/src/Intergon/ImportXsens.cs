@@ -51,7 +51,7 @@ namespace Intergon
         };
 
         /// <summary>
-        /// Fills a new mShiftRiskX from the file. On failure it returns false, and the reason and
+        /// Fills a new mShiftRiskX from the file. On failure it returns false with mShiftRiskX empty, and the reason and
         /// the last step are left in mExceptionString and mImportOperacja of CPlikIntegron.Singleton().
         /// A task ends at the frame before the next marker, the last one at the last frame of the
         /// recording, and its time counts its frames from begin to end at the frame rate.
@@ -133,6 +133,7 @@ namespace Intergon
             }
             catch (Exception ex)
             {
+                mShiftRiskX = new CStanowiskoPracy();
                 mPlik.mExceptionString = ex.Message;
                 return false;
             }

@@ -277,8 +277,8 @@ namespace Intergon
 
             if (openFileDialog1.FileName != "")
             {
-                // The loop below still runs when the import fails, so it uses whatever tasks
-                // importXsens holds from before. The failure message reads the exception text from
+                // The loop below still runs when the import fails; a failed import leaves
+                // importXsens with no tasks. The failure message reads the exception text from
                 // mPlikIntegron, not from importXsens.
                 if (importXsens.ImportXsensy(openFileDialog1.FileName))
                     this.Text = Path.GetFileName(openFileDialog1.FileName);
