@@ -55,6 +55,7 @@ namespace Intergon
                 // introduction.
                 column.Item().Element(ComposeBreak);
                 column.Spacing(10);
+                column.Item().Element(ComposeImageSummary);
                 column.Item().Element(ComposeCommentsWlasnyText);
 
                 column.Item().AlignCenter().PaddingTop(0.5f).Element(ComposeSpacingKrotki);

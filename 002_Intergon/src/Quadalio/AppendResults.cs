@@ -19,6 +19,7 @@ namespace Intergon
         {
             Cell cell = new Cell();
             cell.CellValue = new CellValue(titleName);
+            cell.DataType = CellValues.String;
             cell.CellReference = column + roww.ToString();
             return cell;
         }

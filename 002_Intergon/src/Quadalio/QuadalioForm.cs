@@ -612,11 +612,11 @@ namespace Intergon
                     NowyZkodu.Append(znak);
                 }
                 // The PDF name is the assessment path with ".xml" replaced by a space and a
-                // language suffix added. For example, "C:\a\Desk.xml" becomes " C:\a\Desk PL.pdf",
-                // with a leading space.
+                // language suffix added. For example, "C:\a\Desk.xml" becomes "C:\a\Desk PL.pdf";
+                // the leading space is trimmed, so the path stays rooted.
                 NowyZkodu.Replace(".xml", " ");
                 string NewtextSc = NowyZkodu.ToString();
-                mPath += NewtextSc;
+                mPath += NewtextSc.TrimStart();
 
 
                 string sKatalog = TlastFolder;
@@ -667,7 +667,7 @@ namespace Intergon
                 }
                 NowyZkodu.Replace(".xml", " ");
                 string NewtextSc = NowyZkodu.ToString();
-                mPath += NewtextSc;
+                mPath += NewtextSc.TrimStart();
 
 
                 string sKatalog = TlastFolder;
