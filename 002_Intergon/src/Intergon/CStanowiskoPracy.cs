@@ -844,7 +844,7 @@ namespace Intergon
                         czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tML = MLsrOP;
                         czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.TLop = 0f;
                     }                    
-                    operacjePodstawowe.Add(czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej);
+                    if (!operacjePodstawowe.Contains(czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej)) operacjePodstawowe.Add(czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej);
                 }
             }
 
@@ -924,6 +924,7 @@ namespace Intergon
 
 
             mWskaznikObciazeniaDzienPracy = Lop;
+            TL = Lop;
             IntergonForm.exposureIndexF = Lop;
             IntergonForm.averagedLoadF = T;
             IntergonForm.workTimeF = CT;

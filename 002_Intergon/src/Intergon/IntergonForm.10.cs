@@ -642,9 +642,10 @@ namespace Intergon
                     OnKatCialaHasChanged();
                 }
 
-                // The figure is redrawn and the recommended position is updated after the model
-                // has its final PozycjaCiala value.
+                // The figure is redrawn and the advice and the recommended position are updated
+                // after the model has its final PozycjaCiala value.
                 OnKatCialaHasChangedK();
+                UpdateRekomendacjeK();
                 UpdateRekomendowanaPozycjaCiala();
             }
         }

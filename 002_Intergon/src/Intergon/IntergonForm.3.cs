@@ -456,6 +456,7 @@ namespace Intergon
 
             // Rozpocznij od pierwszej zkaładki by uniknąc błędów związanym z obsługą np. kątów pozycji ciała kiedy
             // Będą aktualizowane na wczytanych już stanowiskach komputerowym i kierowcy a jest aktywna inna zakladka ( nie używana)
+            MainTabControl.SelectTab(0);
             tabControlUniwersalneStanowiskoPracy.SelectTab(0);
 
 

@@ -406,12 +406,26 @@ namespace Intergon
             RekomAndFlag.Rekomendetion = TextBuildRekom;
             return RekomAndFlag;
         }
+        bool mOcenaPoKliknieciu = false;
+
         /// <summary>
         /// Clicking the name cell of a row shows its recommendation and colours the text box by
         /// risk level. On operation rows the click also expands or collapses the sub-rows.
         /// </summary>
         public void dataGridOcenaPojedynczeCzynnosci_SelectionChanged(object sender, EventArgs e)
         {
+            // Mono raises this for every cell a mouse press selects or clears, while it still walks
+            // the rows that the rebuild below replaces. So a press is handled once, after it is
+            // done, as the user's choice; what that handling selects itself is left alone.
+            if (sender != null && MouseButtons != MouseButtons.None)
+            {
+                if (!mOcenaPoKliknieciu)
+                {
+                    mOcenaPoKliknieciu = true;
+                    BeginInvoke(new Action(() => { mAutomaticSelect = false; dataGridOcenaPojedynczeCzynnosci_SelectionChanged(null, e); mOcenaPoKliknieciu = false; }));
+                }
+                return;
+            }
             RekomenationAndFalgs StrRekomendacja = new RekomenationAndFalgs();
             // After the grid is refilled, this handler selects a cell itself, which raises this
             // event again. The flag swallows that one event so the toggle does not undo itself.

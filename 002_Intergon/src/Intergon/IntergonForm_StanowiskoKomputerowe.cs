@@ -386,16 +386,20 @@ namespace Intergon
                 // The flag is raised while the radios are set from code, so their change handlers
                 // can tell this apart from a user click. The other radio is unchecked first.
                 mAutomaticRadioChange = true;
-                // Values other than 1 and 2 leave both radios unchanged.
+                // 3 is standing; any value other than 2 and 3, such as the 0 of a new task, counts
+                // as sitting, as in the advice and the recommended-position picture.
                 switch (buf.PozycjaCiala)
                 {
-                    case 1:
+                    default:
                         radioPozycjaCiala2K.Checked = false;
                         radioPozycjaCiala1K.Checked = true;
                         break;
                     case 2:
                         radioPozycjaCiala1K.Checked = false;
                         radioPozycjaCiala2K.Checked = true;
+                        break;
+                    case 3:
+                        radioPozycjaCiala3K.Checked = true;
                         break;
                 }
                 mAutomaticRadioChange = false;
