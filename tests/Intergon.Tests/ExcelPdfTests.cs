@@ -49,35 +49,13 @@ namespace Intergon.Tests
             return path;
         }
 
-        /// <summary>
-        /// Runs a menu handler and answers every dialog it opens: a file or folder dialog gets
-        /// <paramref name="path"/> and OK, a message box is closed.
-        /// </summary>
-        void Menu(string handler, string path = null)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form d in Application.OpenForms.OfType<Form>().Where(x => x.Visible && x != f.Form).ToArray())
-                {
-                    object owner = d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(d);
-                    if (owner is FileDialog file) file.FileName = path;
-                    if (owner is FolderBrowserDialog folder) folder.SelectedPath = path;
-                    d.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { f.Call(handler, null, EventArgs.Empty); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         /// <summary>File › New, Import from Excel and Save As "Stanowisko.xml", with a photo for the first task.</summary>
         string SavedAssessment()
         {
             f.New();
-            Menu("importujZExcelToolStripMenuItem_Click", Workbook("dane.xlsx", Layout));
+            f.Menu("importujZExcelToolStripMenuItem_Click", Workbook("dane.xlsx", Layout));
             string file = Path.Combine(dir, "Stanowisko.xml");
-            Menu("zapiszJakoToolStripMenuItem_Click", file);
+            f.Menu("zapiszJakoToolStripMenuItem_Click", file);
             using (Bitmap photo = new Bitmap(400, 300)) photo.Save(Path.Combine(dir, "Wiercenie.jpg"), ImageFormat.Jpeg);
             return file;
         }
@@ -88,7 +66,7 @@ namespace Intergon.Tests
         public void ImportFromExcelReadsTasksForcesAndOperations()
         {
             f.New();
-            Menu("importujZExcelToolStripMenuItem_Click", Workbook("dane.xlsx", Layout));
+            f.Menu("importujZExcelToolStripMenuItem_Click", Workbook("dane.xlsx", Layout));
             CStanowiskoPracy s = f.Plik.mShiftRisk;
 
             Assert.Equal("dane.xlsx", f.Form.Text);
@@ -136,7 +114,7 @@ namespace Intergon.Tests
         public void ExportToExcelWritesSectionsAndValues()
         {
             string file = SavedAssessment();
-            Menu("exportujDoExcelToolStripMenuItem_Click");
+            f.Menu("exportujDoExcelToolStripMenuItem_Click");
 
             using (SpreadsheetDocument doc = SpreadsheetDocument.Open(file + ".xlsx", false))
             {
@@ -155,7 +133,7 @@ namespace Intergon.Tests
             f.New();
             f.Plik.ImportExcel(Workbook("dane.xlsx", Layout));
             string other = Path.Combine(dir, "inny.xlsx");
-            Menu("exportujDoExcelToolStripMenuItem_Click", other);
+            f.Menu("exportujDoExcelToolStripMenuItem_Click", other);
             Assert.True(File.Exists(other));
         }
 
@@ -165,8 +143,8 @@ namespace Intergon.Tests
             SavedAssessment();
             string summary = Path.Combine(dir, "zbior");
             Directory.CreateDirectory(summary);
-            Menu("AppendResultsToSummaryStripMenuItem_Click", summary);
-            Menu("AppendResultsToSummaryStripMenuItem_Click", summary);
+            f.Menu("AppendResultsToSummaryStripMenuItem_Click", summary);
+            f.Menu("AppendResultsToSummaryStripMenuItem_Click", summary);
 
             using (SpreadsheetDocument doc = SpreadsheetDocument.Open(Path.Combine(summary, "AllResults.xlsx"), false))
             {
@@ -200,7 +178,7 @@ namespace Intergon.Tests
         public void FullPdfReportIsWrittenBesideTheFile()
         {
             SavedAssessment();
-            Menu("exportujRaportPdfToolStripMenuItem_Click");
+            f.Menu("exportujRaportPdfToolStripMenuItem_Click");
             Assert.True(PdfPages(Path.Combine(dir, "Stanowisko " + Lang("PL", "EN") + ".pdf")) > 6);
         }
 
@@ -208,7 +186,7 @@ namespace Intergon.Tests
         public void ShortPdfReportIsWrittenBesideTheFile()
         {
             SavedAssessment();
-            Menu("exportujRaportKrotkiPdfToolStripMenuItem_Click");
+            f.Menu("exportujRaportKrotkiPdfToolStripMenuItem_Click");
             Assert.True(PdfPages(Path.Combine(dir, "Stanowisko " + Lang("KrótkiPL", "ShortEN") + ".pdf")) > 1);
         }
     }

@@ -19,15 +19,6 @@ namespace Intergon.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "IntergonFileTests");
         public FileTests(FormFixture fixture) { f = fixture; Directory.CreateDirectory(dir); f.New(); }
 
-        /// <summary>Mono's file dialogs run in a Form whose field "owner" is the dialog: type the name, press Open/Save.</summary>
-        static void AnswerFile(string path, Action action) => FormFixture.Answer<Form>(d =>
-        {
-            object fd = d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
-            Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd);
-            ((ComboBox)field("fileNameComboBox")).Text = path;
-            ((Button)field("openSaveButton")).PerformClick();
-        }, action);
-
         [Fact]
         public void SaveAndOpenRoundTrip()
         {
@@ -73,7 +64,7 @@ namespace Intergon.Tests
             Directory.CreateDirectory(sub);
             File.Delete(path);
             using (Bitmap b = new Bitmap(7, 5)) b.Save(Path.Combine(sub, "Wiercenie.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
-            AnswerFile(path, () => f.Call("zapiszJakoToolStripMenuItem_Click", null, EventArgs.Empty));
+            f.Menu("zapiszJakoToolStripMenuItem_Click", path);
             Assert.True(File.Exists(path));
             Assert.Equal(path, f.Plik.mLastFileName);
             Assert.Equal((sub, sub), (f.Get<string>("lastFolder"), IntergonForm.TlastFolder));
@@ -144,7 +135,7 @@ namespace Intergon.Tests
             Xlsx(bez, general, markers);
 
             f.Plik.mShiftRisk.AddCzynnosc("Stary");
-            AnswerFile(path, () => f.Call("ImportXsensToolStripMenuItem_Click", null, EventArgs.Empty));
+            f.Menu("ImportXsensToolStripMenuItem_Click", path);
             var tasks = f.Plik.mShiftRisk.mCzynnosci;
             Assert.Equal(new[] { "Stary", "Siegaj", "Odloz" }, tasks.Select(t => t.Nazwa));
             Task o = tasks[2];

@@ -54,6 +54,28 @@ namespace Intergon.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>
+        /// Runs a menu handler and answers every dialog it opens: a file or folder dialog gets
+        /// <paramref name="path"/> and OK, a message box is closed.
+        /// </summary>
+        public void Menu(string handler, string path = null)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.OfType<Form>().Where(x => x.Visible && x != Form).ToArray())
+                {
+                    object owner = d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(d);
+                    if (owner is FileDialog file) file.FileName = path;
+                    if (owner is FolderBrowserDialog folder) folder.SelectedPath = path;
+                    d.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { Call(handler, null, EventArgs.Empty); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static T Control<T>(Form form, string name) where T : Control =>
             (T)form.Controls.Find(name, true).First();
     }
