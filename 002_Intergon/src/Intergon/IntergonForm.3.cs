@@ -186,7 +186,7 @@ namespace Intergon
 
             // sily kończyny dolne i górne siły wzgledne main form
             label114.Text = "prawa";
-            label115.Text = "[relative force]";
+            label115.Text = "[siła względna]";
             label116.Text = "lewa";
             label117.Text = "Kończyny dolne";
             label112.Text = "prawa";

@@ -889,7 +889,7 @@ namespace Intergon
                 PCUpdateSilyMax();
                 UpdateSilyMax();
 
-                OnKatCialaHasChanged();
+                SelectedCzynnoscWasChangedPozycjaCiala();
             }
         }
 
