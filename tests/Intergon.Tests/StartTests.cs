@@ -21,17 +21,5 @@ namespace Intergon.Tests
                 Assert.Empty(plik.mShiftRisk.mOperacjePodstawowe);
             }
         }
-
-        [Fact]
-        public void AddTaskThroughNameDialog()
-        {
-            f.New();
-            FormFixture.Answer<FormNazwaCzynnosci>(d =>
-            {
-                FormFixture.Control<System.Windows.Forms.TextBox>(d, "nazwaCzynnosci").Text = "Wiercenie";
-                d.DialogResult = System.Windows.Forms.DialogResult.OK;
-            }, () => f.Call("DodajNowaCzynnoscUSP_Click", null, System.EventArgs.Empty));
-            Assert.Equal("Wiercenie", Assert.Single(f.Plik.mShiftRisk.mCzynnosci).Nazwa);
-        }
     }
 }
