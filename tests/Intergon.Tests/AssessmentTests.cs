@@ -129,7 +129,7 @@ namespace Intergon.Tests
             f.New();
             TabControl main = f.Get<TabControl>("MainTabControl");
             RichTextBox rek = f.Get<RichTextBox>("rekomendacjeK");
-            void Add(string name) => OperationTests.Named(f, "buttonNowaCzynnoscK_Click", name);
+            void Add(string name) => f.Named("buttonNowaCzynnoscK_Click", name);
             try
             {
                 Assert.NotEqual(IntPtr.Zero, main.Handle); // Mono switches tabs only on a created control

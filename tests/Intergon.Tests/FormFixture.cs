@@ -20,8 +20,33 @@ namespace Intergon.Tests
             Form.CreateControl();
         }
 
-        /// <summary>File › New, as the menu runs it.</summary>
-        public void New() => Call("nowyToolStripMenuItem_Click", null, EventArgs.Empty);
+        /// <summary>
+        /// File › New, as the menu runs it; then, as after saving, a selected task's photo is
+        /// looked up in a folder instead of a modal request to save first.
+        /// </summary>
+        public void New()
+        {
+            Call("nowyToolStripMenuItem_Click", null, EventArgs.Empty);
+            IntergonForm.TlastFolder = Form.lastFolder = System.IO.Path.GetTempPath();
+        }
+
+        /// <summary>Runs a handler that asks for a name (FormNazwaCzynnosci) and answers it with OK.</summary>
+        public void Named(string handler, string name) => Answer<FormNazwaCzynnosci>(d =>
+        {
+            d.nazwaCzynnosci.Text = name;
+            d.DialogResult = DialogResult.OK;
+        }, () => Call(handler, null, EventArgs.Empty));
+
+        /// <summary>What a mouse-down on a grid row records (dataGridMouseDown) before DoDragDrop.</summary>
+        public void Drag(DataGridView grid, int row)
+        {
+            FieldInfo fi = typeof(IntergonForm).GetField("mDataGridOperacjeDrag", BindingFlags.Instance | BindingFlags.NonPublic);
+            object drag = fi.GetValue(Form);
+            drag.GetType().GetField("Origin").SetValue(drag, grid);
+            drag.GetType().GetField("RowIndex").SetValue(drag, row);
+            drag.GetType().GetField("Text").SetValue(drag, grid.Rows[row].Cells[0].Value);
+            fi.SetValue(Form, drag);
+        }
 
         public object Call(string method, params object[] args)
         {

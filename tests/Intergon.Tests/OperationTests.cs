@@ -17,24 +17,10 @@ namespace Intergon.Tests
 
         DataGridView Grid(string name) => f.Get<DataGridView>(name);
 
-        void Named(string handler, string name) => Named(f, handler, name);
-
-        /// <summary>Runs a handler that asks for a name and answers its dialog with OK.</summary>
-        internal static void Named(FormFixture f, string handler, string name) => FormFixture.Answer<FormNazwaCzynnosci>(d =>
-        {
-            FormFixture.Control<TextBox>(d, "nazwaCzynnosci").Text = name;
-            d.DialogResult = DialogResult.OK;
-        }, () => f.Call(handler, null, EventArgs.Empty));
-
         /// <summary>Sets the drag state as dataGridMouseDown does and drops on the target's handler.</summary>
         void Drop(string from, int row, string to, string handler)
         {
-            FieldInfo fi = typeof(IntergonForm).GetField("mDataGridOperacjeDrag", BindingFlags.Instance | BindingFlags.NonPublic);
-            object drag = fi.GetValue(f.Form);
-            drag.GetType().GetField("Origin").SetValue(drag, Grid(from));
-            drag.GetType().GetField("RowIndex").SetValue(drag, row);
-            drag.GetType().GetField("Text").SetValue(drag, Grid(from).Rows[row].Cells[0].Value);
-            fi.SetValue(f.Form, drag);
+            f.Drag(Grid(from), row);
             Point p = f.Get<Control>(to).PointToScreen(Point.Empty);
             f.Call(handler, f.Get<Control>(to), new DragEventArgs(null, 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
         }
@@ -54,13 +40,13 @@ namespace Intergon.Tests
             f.Plik.mShiftRisk.AddCzynnosc("A");
             f.Plik.mShiftRisk.AddCzynnosc("B").Katy.SzyjaQ1 = 60;
             f.Call("UpdateFieldsAfterFileChange");
-            Named("DodajNowaOperacjePodstawowa_Click", "OP1");
+            f.Named("DodajNowaOperacjePodstawowa_Click", "OP1");
             Select("dataGridViewOperacjePodstawoweUSP", 0);
             for (int i = 0; i < 2; i++)
                 Drop("dataGridViewCzynnosciUSP", i, "dataGridViewCzynnosciOperacjaPoddstawowaUSP", "dataGridViewCzynnosciOperacjaPoddstawowaUSP_DragDrop");
             Edit("dataGridViewCzynnosciOperacjaPoddstawowaUSP", 0, "10");
             Edit("dataGridViewCzynnosciOperacjaPoddstawowaUSP", 1, "20");
-            Named("DodajNowaOperacjaGlowna_Click", "GL1");
+            f.Named("DodajNowaOperacjaGlowna_Click", "GL1");
             Select("dataGridViewOperacjeGlowneUSP", 0);
             Drop("dataGridViewOperacjePodstawoweUSP", 0, "dataGridViewOperacjePodstawoweOperacjiGlownejUSP", "dataGridViewOperacjePodstawoweOperacjiGlownejUSP_DragDrop");
             Edit("dataGridViewOperacjePodstawoweOperacjiGlownejUSP", 0, "3");

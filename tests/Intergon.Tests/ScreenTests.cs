@@ -39,23 +39,9 @@ namespace Intergon.Tests
 
         void AddTask(string name)
         {
-            FormFixture.Answer<FormNazwaCzynnosci>(d =>
-            {
-                d.nazwaCzynnosci.Text = name;
-                d.DialogResult = DialogResult.OK;
-            }, () => Click("DodajNowaCzynnoscUSP_Click"));
+            f.Named("DodajNowaCzynnoscUSP_Click", name);
             // A shown grid selects its first row when it gets one; this hidden one does not.
             if (Grid.CurrentCell == null) Grid.CurrentCell = Grid.Rows[0].Cells[0];
-        }
-
-        /// <summary>What a mouse-down on a row records before DoDragDrop.</summary>
-        void Drag(int row)
-        {
-            FieldInfo field = typeof(IntergonForm).GetField("mDataGridOperacjeDrag", BindingFlags.Instance | BindingFlags.NonPublic);
-            object drag = field.GetValue(f.Form);
-            drag.GetType().GetField("Origin").SetValue(drag, Grid);
-            drag.GetType().GetField("RowIndex").SetValue(drag, row);
-            field.SetValue(f.Form, drag);
         }
 
         DragEventArgs DropOn(int row)
@@ -95,13 +81,13 @@ namespace Intergon.Tests
             Order("A", "ACopy", "B");
             Assert.Equal(40, St.mCzynnosci[1].Katy.GornaQ1L);
 
-            Drag(2);
+            f.Drag(Grid, 2);
             f.Call("dataGridViewCzynnosciUSP_DragDrop", null, DropOn(0));
             Order("B", "A", "ACopy");
 
             St.AddOpercjaPodstawowa("Montaz");
             St.AddElementOperacjiPodstawowej("Montaz", "A");
-            Drag(1);
+            f.Drag(Grid, 1);
             f.Call("kosz_DragDrop", null, null);
             Order("B", "ACopy");
             Assert.Empty(St.mOperacjePodstawowe[0].Elementy);
