@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace Intergon
 {
     /// <summary>
-    /// Window that shows one document (about, guide). The caller sets Text, calls
-    /// NavigateWebBrowser and shows it with ShowDialog.
+    /// Window that shows one document (about, guide; the manual through InstrukcjaObslugi). The
+    /// caller sets Text, calls NavigateWebBrowser and shows it with ShowDialog.
     /// </summary>
     public partial class About : Form
     {

@@ -1,21 +1,20 @@
-using System.Windows.Forms;
-
 namespace Intergon
 {
     /// <summary>
-    /// Window that shows the user manual. The caller calls WyswietlInstrukcje, may set Text, and
-    /// shows it with ShowDialog.
+    /// Window that shows the user manual, as About shows its document. The caller calls
+    /// WyswietlInstrukcje, may set Text, and shows it with ShowDialog.
     /// </summary>
-    public partial class InstrukcjaObslugi : Form
+    public class InstrukcjaObslugi : About
     {
         public InstrukcjaObslugi()
         {
-            InitializeComponent();
+            Name = "InstrukcjaObslugi";
+            Text = "Instrukcja obsługi";
         }
 
         public void WyswietlInstrukcje(string path)
         {
-            webBrowserInstrukcja.Navigate(path);
+            NavigateWebBrowser(path);
         }
     }
 }
