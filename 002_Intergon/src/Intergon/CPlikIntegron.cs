@@ -215,13 +215,14 @@ namespace Intergon
         }
         /// <summary>
         /// This resets to a blank workspace with default worker data: age 25, sex 1. The comment
-        /// field is kept.
+        /// field is kept; the reports' own text is emptied.
         /// </summary>
         public void NowyPlik()
         {
             mLastFileName = "";
             mDanePracownika.Wiek = 25;
             mDanePracownika.Plec = 1;
+            textToQUEST = "";
 
             mShiftRisk.Clear();
             mStanowiskoKomputerowe.Clear();
@@ -835,15 +836,12 @@ namespace Intergon
             {
                 float f, ml;
                 // The main operation's row is written only before its first activity. The load
-                // shown is the summed load divided by the unit duration, and it stays unscaled
-                // when that duration is 0.
+                // shown is the summed load divided by the operation's duration, as on the
+                // assessment tab, and it stays unscaled when that duration is 0.
                 if (ozc.mPierwszaCzynnoscOperacjiGlownej == true)
                 {
                     f = ozc.mObciazenieOperacjiGlownej;
                     ml = ozc.mCzasTrwaniaOperacjiGlownej;
-                    // This overwrites ml, so the divisor and the displayed time are the unit
-                    // duration, not mCzasTrwaniaOperacjiGlownej.
-                    ml = ozc.mOperacjaGlowna.tCzasTrwaniaJednostkowy;
 
                     if (ml > 0)
                         f /= ml;
@@ -865,14 +863,11 @@ namespace Intergon
                 if (ozc.mPierwszaCzynnoscOperacjiPodstawowej == true)
                 {
                     ml = ozc.mOperacjaPodstawowaOperacjiGlownej.tLacznyCzasTrwania;
-                    // ml again ends up as the basic operation's unit duration. The average is tML
-                    // of the operation within the main operation divided by that duration, and 0
-                    // when the duration is 0.
-                    ml= ozc.mOperacjaPodstawowa.tCzasTrwaniaJednostkowy;
-
+                    // As on the assessment tab, the average is tML of the operation within the
+                    // main operation, 0 when it takes no time, and the time is one pass.
                     f = 0;
                     if (ml > 0)
-                        f = ozc.mOperacjaPodstawowaOperacjiGlownej.tML / ml;
+                        f = ozc.mOperacjaPodstawowaOperacjiGlownej.tML;
 
                     data.Clear();
                     data.Add(" ");
@@ -880,7 +875,7 @@ namespace Intergon
                     data.Add(" ");
                     data.Add(ozc.mOperacjaPodstawowa.Nazwa);
                     data.Add(string.Format("{0:0.###}", f));
-                    data.Add(SekundyToString(ml));
+                    data.Add(SekundyToString(ozc.mOperacjaPodstawowaOperacjiGlownej.tCzasTrwaniaBezPowtorzen));
                     data.Add(" ");
                     data.Add(" ");
                     data.Add(" ");

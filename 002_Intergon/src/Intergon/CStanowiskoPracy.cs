@@ -882,23 +882,18 @@ namespace Intergon
             if (czynnosciPosortowane.Count > 0) lop1 = czynnosciPosortowane[0].tLiczbaWystapien;
             if (czynnosciPosortowane.Count > 1) lop2 = czynnosciPosortowane[1].tLiczbaWystapien;
 
-            Task lastt = null;
             LiczbaWykonanychCzynnosci = 0;
             ML = 0;
-            // Sums the workday load and the executed task count over the final entries.
-            // Consecutive entries that share the same task object are counted once.
+            // Sums the workday load and the executed task count over every final entry, as the
+            // total time CZ does.
             foreach (CzynnoscCzescCiala cccc in mCzynnosciCzescCiala)
             {
-                if (cccc.mCzynnosc != lastt)
-                {
-                    float czasTrwaniaCalkowity = cccc.mCzasTrwaniaBezPowtorzen * cccc.mLiczbaPowtorzenOpP * cccc.mLiczbaPowtorzenOpG;
-                    ML += czasTrwaniaCalkowity * cccc.mCzynnosc.tRF;
-                    LiczbaWykonanychCzynnosci += cccc.mLiczbaPowtorzenOpG * cccc.mLiczbaPowtorzenOpP;
-                    // The integrated main operation is appended to "operacje" again here. The
-                    // sorted lists were already copied above, so the ranking is not affected.
-                    operacje.Add(cccc.mOperacjaGlownaZintegrowana);
-                    lastt = cccc.mCzynnosc;
-                }
+                float czasTrwaniaCalkowity = cccc.mCzasTrwaniaBezPowtorzen * cccc.mLiczbaPowtorzenOpP * cccc.mLiczbaPowtorzenOpG;
+                ML += czasTrwaniaCalkowity * cccc.mCzynnosc.tRF;
+                LiczbaWykonanychCzynnosci += cccc.mLiczbaPowtorzenOpG * cccc.mLiczbaPowtorzenOpP;
+                // The integrated main operation is appended to "operacje" again here. The
+                // sorted lists were already copied above, so the ranking is not affected.
+                operacje.Add(cccc.mOperacjaGlownaZintegrowana);
             }
 
             CT = CZ;

@@ -100,9 +100,11 @@ namespace Intergon
             // already exists when it is drawn.
             listView1.LargeImageList = mImageListLarge;
 
-            // Selecting item 0 raises ItemSelectionChanged, so the model shows the first posture
-            // and mSelectedCzynnosc is set before the user clicks anything.
+            // Item 0 shows selected, and the model shows the first posture with mSelectedCzynnosc
+            // set before the user clicks anything. The list has no handle yet, so under Mono no
+            // ItemSelectionChanged follows and UpdateKaty is called here.
             listView1.Items[0].Selected = true;
+            UpdateKaty(0);
 
             // Makes the window as tall as the primary screen and keeps its width.
             int screenHeight = Screen.PrimaryScreen.Bounds.Height;

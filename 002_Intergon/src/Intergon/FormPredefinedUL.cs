@@ -97,9 +97,11 @@ namespace Intergon
             // is valid.
             listView1UL.LargeImageList = mImageListLargeUL;
 
-            // Selecting item 0 raises ItemSelectionChanged, so the first posture is shown and
-            // mSelectedCzynnosc is set before user input.
+            // Item 0 shows selected, and the first posture is shown with mSelectedCzynnosc set
+            // before user input. The list has no handle yet, so under Mono no
+            // ItemSelectionChanged follows and UpdateKaty is called here.
             listView1UL.Items[0].Selected = true;
+            UpdateKaty(0);
 
             // Makes the window as tall as the primary screen and keeps its width.
             int screenHeight = Screen.PrimaryScreen.Bounds.Height;

@@ -29,9 +29,9 @@ namespace Intergon
         }
 
         /// <summary>
-        /// The comment is saved with the file, and textToQUEST is what both PDF reports print. Until
-        /// OK is pressed after a load, textToQUEST keeps its previous value, so the loaded text is
-        /// not in the report.
+        /// The comment is saved with the file, and textToQUEST is what both PDF reports print. A load
+        /// or a new file empties textToQUEST, so the loaded text is in the report only once OK is
+        /// pressed after the load.
         /// </summary>
         private void buttonOKWT_Click(object sender, EventArgs e)
         {

@@ -113,10 +113,11 @@ namespace Intergon
             koszCzynnosciK.BackColor = System.Drawing.SystemColors.ControlLight;
             if (mDataGridOperacjeDrag.Origin == listaCzynnosciK)
             {
-                // The grid row and the model entry are removed at the same index, which keeps the
-                // two lists aligned; removing only one of them would shift every later pairing.
-                listaCzynnosciK.Rows.RemoveAt(mDataGridOperacjeDrag.RowIndex);
+                // The model entry and the grid row are removed at the same index, which keeps the
+                // two lists aligned; the model goes first, so the advice that the grid removal
+                // refreshes no longer counts the task.
                 mStanowisko.RemoveCzynnosc(mDataGridOperacjeDrag.RowIndex);
+                listaCzynnosciK.Rows.RemoveAt(mDataGridOperacjeDrag.RowIndex);
             }
         }
 

@@ -9,8 +9,8 @@ namespace Intergon
     public partial class IntergonForm : Form
     {
         /// <summary>
-        /// The row under the mouse becomes the dragged row. DoDragDrop blocks until the drop, so
-        /// the origin is cleared afterwards and a later drag from outside is not mistaken for it.
+        /// The row under the mouse becomes the dragged row. The origin stays until the next mouse
+        /// press replaces it, because Mono can deliver the drop after DoDragDrop has returned.
         /// </summary>
         private void dataGridMouseDown(object sender, MouseEventArgs e, DataGridView grid)
         {
@@ -20,7 +20,6 @@ namespace Intergon
             mDataGridOperacjeDrag.RowIndex = wiersz;
             mDataGridOperacjeDrag.Text = Convert.ToString(grid.Rows[wiersz].Cells[0].Value);
             grid.DoDragDrop(mDataGridOperacjeDrag.Text, DragDropEffects.Move);
-            mDataGridOperacjeDrag.Origin = null;
         }
 
         /// <summary>

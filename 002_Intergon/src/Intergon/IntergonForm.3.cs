@@ -569,12 +569,11 @@ namespace Intergon
             // sciaga ostatniego konca przyszlej tabelki zeby porownaniem sdostac wartosc 0 z tego
             KKx = 0.0;
             // Reading taskList[0] throws ArgumentOutOfRangeException when the station has no
-            // tasks, so this method needs at least one task. With one or two tasks the loop body
-            // never runs and the list stays empty.
+            // tasks, so this method needs at least one task. The last group keeps null names and
+            // paths in the places that no task is left for.
             string koncowe = taskList[0];
 
-            // ostatek listy na koniec  taskListElementCount-2 ,   koncowe - przedostatni
-            while (i < TaskListElementCount - 2)
+            while (i < TaskListElementCount)
             {
                 var tablicedoimage = new NazwyDoImage();
                 // znajduje sie w srodku bo inaczej nie da sie wygodnie
@@ -598,22 +597,28 @@ namespace Intergon
 
 
 
-                tablicedoimage.NazwaImageO = taskList[i];
-                nazwaImage = tablicedoimage.NazwaImageO + ".jpg";
-                sciezkaImage = Path.Combine(lastFolder, nazwaImage);
-                tablicedoimage.SciezkaImageO = sciezkaImage;
+                if (i < TaskListElementCount)
+                {
+                    tablicedoimage.NazwaImageO = taskList[i];
+                    nazwaImage = tablicedoimage.NazwaImageO + ".jpg";
+                    sciezkaImage = Path.Combine(lastFolder, nazwaImage);
+                    tablicedoimage.SciezkaImageO = sciezkaImage;
+                }
                 i++;
 
-                tablicedoimage.NazwaImageS = taskList[i];
-                nazwaImage = tablicedoimage.NazwaImageS + ".jpg";
-                sciezkaImage = Path.Combine(lastFolder, nazwaImage);
-                tablicedoimage.SciezkaImageS = sciezkaImage;
+                if (i < TaskListElementCount)
+                {
+                    tablicedoimage.NazwaImageS = taskList[i];
+                    nazwaImage = tablicedoimage.NazwaImageS + ".jpg";
+                    sciezkaImage = Path.Combine(lastFolder, nazwaImage);
+                    tablicedoimage.SciezkaImageS = sciezkaImage;
+
+                    // After the loop, koncowe holds the third name of the last full group, or the
+                    // first task name if no group was full.
+                    koncowe = taskList[i];
+                }
 
                 DoPrzeniesieniaTabelaNazwyImage.Add(tablicedoimage);
-
-                // After the loop, koncowe holds the third name of the last full group, or the
-                // first task name if no group was built.
-                koncowe = taskList[i];
 
                 i++;
 

@@ -579,13 +579,12 @@ namespace Intergon
                 if (angles.TrzyGornaPrawa == 1) checkBoxHorizontalright.Checked = false; else checkBoxHorizontalright.Checked = true;
 
 
-                // Axis offsets are stored centred on zero and shown on scrollbars centred on 50.
-                // For example, an offset of -20 shows as 30. The result must fall within the
-                // scrollbar's Minimum to Maximum range, or setting Value throws
-                // ArgumentOutOfRangeException.
-                scrollOsX.Value = angles.PrzyporzadkowanieOsX + 50;
-                scrollOsY.Value = angles.PrzyporzadkowanieOsY + 50;
-                scrollOsZ.Value = angles.PrzyporzadkowanieOsZ + 50;
+                // Axis positions are stored as the scrollbars show them, centred on 50. The value
+                // must fall within the scrollbar's Minimum to Maximum range, or setting Value
+                // throws ArgumentOutOfRangeException.
+                scrollOsX.Value = angles.PrzyporzadkowanieOsX;
+                scrollOsY.Value = angles.PrzyporzadkowanieOsY;
+                scrollOsZ.Value = angles.PrzyporzadkowanieOsZ;
 
                 // Order matters here. The labels are refreshed from the stored values, and then
                 // the 3D models are posed. This happens after all the fields above have been

@@ -765,21 +765,16 @@ namespace Intergon
         {
             if (mStanowisko.mSelectedCzynnosc != null)
             {
-                // The scrollbars are treated as centred on 50, so the stored value is offset by
-                // 50. The ValueChanged handlers first write the raw value, and this line then
-                // overwrites it with the offset one.
-                mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsX = scrollOsX.Value - 50;
-                mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsY = scrollOsY.Value - 50;
-                mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsZ = scrollOsZ.Value - 50;
+                // The stored values are the scrollbar positions, which the ValueChanged handlers
+                // write; 50 is the centre and means no turn.
 
                 // FlagaOsie selects between two mappings from scrollbar position to model
                 // rotation. In this mapping the X scrollbar drives kz and the Z scrollbar drives
                 // kx, and fixed offsets of -90, -90 and -180 degrees are added.
                 if (FlagaOsie)
                 {
-                    // One scrollbar step is 3.6 degrees (360/100). The stored value has already
-                    // been shifted by 50 and is shifted by 50 again here. Example: scrollbar 50
-                    // gives a stored 0, then (0-50)*3.6-90 = -270.
+                    // One scrollbar step is 3.6 degrees (360/100), counted from the centre at 50.
+                    // Example: scrollbar 50 gives (50-50)*3.6-90 = -90.
                     mStanowisko.mSelectedCzynnosc.kz = (mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsX - 50) * (360.0 / 100) - 90.0;
                     mStanowisko.mSelectedCzynnosc.ky = (mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsY - 50) * (360.0 / 100) - 90.0;
                     mStanowisko.mSelectedCzynnosc.kx = (mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsZ - 50) * (360.0 / 100) - 180.0;
@@ -788,7 +783,7 @@ namespace Intergon
                 else
                 {
                     // With the flag off, each axis maps directly with no extra offset. Example:
-                    // scrollbar 75 gives a stored 25, then (25-50)*3.6 = -90 degrees.
+                    // scrollbar 75 gives (75-50)*3.6 = 90 degrees, and 25 gives -90.
                     mStanowisko.mSelectedCzynnosc.kx = (mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsX - 50) * (360.0 / 100);
                     mStanowisko.mSelectedCzynnosc.ky = (mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsY - 50) * (360.0 / 100);
                     mStanowisko.mSelectedCzynnosc.kz = (mStanowisko.mSelectedCzynnosc.Katy.PrzyporzadkowanieOsZ - 50) * (360.0 / 100);
@@ -798,8 +793,8 @@ namespace Intergon
         }
 
         /// <summary>
-        /// This raw assignment is replaced by the offset value inside UpdateScrollOsie, so what
-        /// ends up stored is the offset value.
+        /// The scrollbar position is stored as it is, and UpdateScrollOsie turns it into the
+        /// rotation.
         /// </summary>
         private void scrollOsX_ValueChanged(object sender, System.EventArgs e)
         {

@@ -336,8 +336,9 @@ namespace Intergon
 
                 table.ColumnsDefinition(columns =>
                 {
-                    columns.ConstantColumn(260);
-                    columns.ConstantColumn(260);
+                    columns.ConstantColumn(175);
+                    columns.ConstantColumn(175);
+                    columns.ConstantColumn(175);
                 });
                 foreach (var el in ModelKrotki.NazwaDoPrzeniesieniaImage)
                 {
@@ -345,23 +346,29 @@ namespace Intergon
                     // without visible content.
                     table.Cell().AlignLeft().Text("Iima.NazwaImageO").SemiBold().FontColor(Colors.Transparent).LineHeight((float)0.8).FontSize(10);
                     table.Cell().AlignLeft().Text("Iima.NazwaImageS").SemiBold().FontColor(Colors.Transparent).LineHeight((float)0.8).FontSize(10);
+                    table.Cell().AlignLeft().Text("Iima.NazwaImageE").SemiBold().FontColor(Colors.Transparent).LineHeight((float)0.8).FontSize(10);
 
-                    // The path is used only if it is set and the file exists. Otherwise the image
-                    // at SciezkaZerowa is drawn, so SciezkaZerowa must point to a readable image
-                    // for every entry.
+                    // The path is used only if it is set and the file exists, and the picture is
+                    // fitted into its cell. Otherwise the image at SciezkaZerowa is drawn, so
+                    // SciezkaZerowa must point to a readable image for every entry.
                     if ((el.SciezkaImageE != null) && (System.IO.File.Exists(el.SciezkaImageE)))
-                        table.Cell().AlignLeft().Height(150).Image(el.SciezkaImageE);
+                        table.Cell().AlignLeft().Height(150).Image(el.SciezkaImageE).FitArea();
                     else
                         table.Cell().AlignCenter().Height(150).Image(el.SciezkaZerowa);
 
                     if ((el.SciezkaImageO != null) && (System.IO.File.Exists(el.SciezkaImageO)))
-                        table.Cell().AlignLeft().Height(150).Image(el.SciezkaImageO);
+                        table.Cell().AlignLeft().Height(150).Image(el.SciezkaImageO).FitArea();
                     else
                         table.Cell().AlignCenter().Height(150).Image(el.SciezkaZerowa);
 
+                    if ((el.SciezkaImageS != null) && (System.IO.File.Exists(el.SciezkaImageS)))
+                        table.Cell().AlignLeft().Height(150).Image(el.SciezkaImageS).FitArea();
+                    else
+                        table.Cell().AlignCenter().Height(150).Image(el.SciezkaZerowa);
 
                     table.Cell().AlignLeft().Text(el.NazwaImageE).SemiBold().LineHeight((float)0.8).FontSize(10);
                     table.Cell().AlignLeft().Text(el.NazwaImageO).SemiBold().LineHeight((float)0.8).FontSize(10);
+                    table.Cell().AlignLeft().Text(el.NazwaImageS).SemiBold().LineHeight((float)0.8).FontSize(10);
                 }
             });
         }

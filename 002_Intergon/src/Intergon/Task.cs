@@ -1135,13 +1135,16 @@ namespace Intergon
         }
 
         /// <summary>
-        /// Relative load on the left leg with no cap. Seated, it is the pressure ratio plus 0.04.
-        /// Otherwise it is stance load plus pressure ratio plus support.
+        /// Relative load on the left leg with no cap. With RodzajSily 2 the stored relative load is
+        /// returned directly. Seated, it is the pressure ratio plus 0.04. Otherwise it is stance
+        /// load plus pressure ratio plus support.
         /// </summary>
         public double WzglednaKonczynaDolnaLS
         {
             get
             {
+                if (Sily.RodzajSily == 2)
+                    return Sily.WzglednaDolnaL;
                 double WORD4;
                 if (Katy.PodparciePosladki == 2)
                     WORD4 = RFNaciskKonczynyDolnejL + 0.04f;
@@ -1181,6 +1184,8 @@ namespace Intergon
         {
             get
             {
+                if (Sily.RodzajSily == 2)
+                    return Sily.WzglednaDolnaP;
                 double WORD4;
                 if (Katy.PodparciePosladki == 2)
                     WORD4 = RFNaciskKonczynyDolnejP + 0.04f;
@@ -1331,6 +1336,8 @@ namespace Intergon
                 if (elem != null) Int32.TryParse(elem.Value, out Katy.PodparciePlecy);
                 elem = katy.Element("PodparciePosladki");
                 if (elem != null) Int32.TryParse(elem.Value, out Katy.PodparciePosladki);
+                elem = katy.Element("PozycjaCiala");
+                if (elem != null) Int32.TryParse(elem.Value, out Katy.PozycjaCiala);
                 elem = katy.Element("CzteryKonczyny");
                 // If the element is absent, this flag and the two TrzyGorna flags are set to 1
                 // instead of keeping the current value. The other flags keep theirs. In the load
@@ -1502,6 +1509,7 @@ namespace Intergon
             katy.Add(new XElement("PodparcieGornaPrawa", Katy.PodparcieGornaPrawa));
             katy.Add(new XElement("PodparciePlecy", Katy.PodparciePlecy));
             katy.Add(new XElement("PodparciePosladki", Katy.PodparciePosladki));
+            katy.Add(new XElement("PozycjaCiala", Katy.PozycjaCiala));
 
             katy.Add(new XElement("CzteryKonczyny", Katy.CzteryKonczyny));
             katy.Add(new XElement("TrzyGornaLewa", Katy.TrzyGornaLewa));

@@ -315,10 +315,9 @@ namespace Intergon
                     taskY.Katy.GornaQ3P = Math.Round(czynnosc.Katy.GornaQ3P);
                     taskY.Katy.GornaQ4L = Math.Round(czynnosc.Katy.GornaQ4L);
                     taskY.Katy.GornaQ4P = Math.Round(czynnosc.Katy.GornaQ4P);
-                    // The left upper-limb Q5 gets the left Q3 angle added to it. The right side
-                    // (Q5P) is copied unchanged, so the two sides are not handled alike.
+                    // Each upper-limb Q5 gets the Q3 angle of its own side added to it.
                     taskY.Katy.GornaQ5L = Math.Round(czynnosc.Katy.GornaQ5L + czynnosc.Katy.GornaQ3L);
-                    taskY.Katy.GornaQ5P = Math.Round(czynnosc.Katy.GornaQ5P);
+                    taskY.Katy.GornaQ5P = Math.Round(czynnosc.Katy.GornaQ5P + czynnosc.Katy.GornaQ3P);
                     taskY.Katy.GornaQ6L = Math.Round(czynnosc.Katy.GornaQ6L);
                     taskY.Katy.GornaQ6P = Math.Round(czynnosc.Katy.GornaQ6P);
                     taskY.Katy.GornaQ7L = Math.Round(czynnosc.Katy.GornaQ7L);
