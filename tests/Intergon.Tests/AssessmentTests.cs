@@ -63,6 +63,16 @@ namespace Intergon.Tests
             Op(s, true, "GL1", 1, ("OP1", 1));
             s.CreateListaCzynnosci(CZESC_CIALA.Szyja);
             Assert.Equal(b.RFSzyja, s.mWskaznikObciazeniaDzienPracy, 5);
+
+            // A task that ends one basic operation and starts the next counts in both.
+            s = new CStanowiskoPracy();
+            foreach (var (n, q) in new[] { ("A", 0.0), ("B", 60.0), ("C", 30.0) }) s.AddCzynnosc(n).Katy.SzyjaQ1 = q;
+            Op(s, false, "OP1", 0, ("A", 10), ("B", 10));
+            Op(s, false, "OP2", 0, ("B", 10), ("C", 10));
+            Op(s, true, "GL1", 1, ("OP1", 1), ("OP2", 1));
+            s.CreateListaCzynnosci(CZESC_CIALA.Szyja);
+            Assert.Equal(4, IntergonForm.numberOfTasksF);
+            Assert.Equal((10 * s.mCzynnosci[0].RFSzyja + 20 * s.mCzynnosci[1].RFSzyja + 10 * s.mCzynnosci[2].RFSzyja) / 40, IntergonForm.averagedLoadF, 4);
         }
 
         [Fact]
@@ -147,6 +157,12 @@ namespace Intergon.Tests
                 CPlikIntegron.mJezyk = JEZYK.Angielski;
                 f.Call("UpdateRekomendacjeKomputer");
                 Assert.StartsWith("Work is performed both in a sitting and standing", rek.Text);
+                CPlikIntegron.mJezyk = JEZYK.Polski;
+                list.CurrentCell = list.Rows[0].Cells[0]; // the standing task, pressed and dragged onto the bin
+                f.Drag(list, 0);
+                f.Call("koszCzynnosciK_DragDrop", null, null);
+                Assert.Equal("K2", f.Plik.mStanowiskoKomputerowe.mCzynnosci.Single().Nazwa);
+                Assert.StartsWith("Praca wykonywana jest tylko w siedzącej", rek.Text);
             }
             finally
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -127,6 +128,13 @@ namespace Intergon.Tests
                 Cell[] row = cells.SkipWhile(c => Text(c) != "Wiercenie").Take(3).ToArray();
                 Assert.Equal(new[] { "Wiercenie", "30", "45" }, row.Select(Text));
                 Assert.Equal(CellValues.Number, row[1].DataType.Value);
+
+                // The first body part's rows carry the operations' load and time as the assessment tab computes them.
+                string[] part = texts.SkipWhile(t => t != "Kończyna górna prawa").ToArray();
+                string[] Row(string name) => part.SkipWhile(t => t != name).Skip(1).Take(2).ToArray();
+                string Load(List<IntergonForm.TabeleWynikow> rows) => string.Format("{0:0.###}", rows.Single().ObciazenieSrednie);
+                Assert.Equal(new[] { Load(f.Form.BudowanieTabeliGlownej(CZESC_CIALA.GornaPrawa)), "17 min. 0 sek." }, Row("Zmiana"));
+                Assert.Equal(new[] { Load(f.Form.BudowanieTabeliPodstawowej(CZESC_CIALA.GornaPrawa)), string.Format("{0:0.##} sek.", 25.5) }, Row("Montaż"));
             }
 
             // With no saved file the export asks for a name.
@@ -178,16 +186,25 @@ namespace Intergon.Tests
         public void FullPdfReportIsWrittenBesideTheFile()
         {
             SavedAssessment();
+            // A fourth task, left over after a group of three, still has its photo in the report.
+            f.Plik.mShiftRisk.AddCzynnosc("Malowanie");
+            using (Bitmap photo = new Bitmap(123, 77)) photo.Save(Path.Combine(dir, "Malowanie.jpg"), ImageFormat.Jpeg);
             f.Menu("exportujRaportPdfToolStripMenuItem_Click");
-            Assert.True(PdfPages(Path.Combine(dir, "Stanowisko " + Lang("PL", "EN") + ".pdf")) > 6);
+            string pdf = Path.Combine(dir, "Stanowisko " + Lang("PL", "EN") + ".pdf");
+            Assert.True(PdfPages(pdf) > 6);
+            Assert.Contains("/Width 123", File.ReadAllText(pdf, Encoding.ASCII));
         }
 
         [Fact]
         public void ShortPdfReportIsWrittenBesideTheFile()
         {
             SavedAssessment();
+            // The third task of a group has its photo too.
+            using (Bitmap photo = new Bitmap(123, 77)) photo.Save(Path.Combine(dir, "Szlifowanie.jpg"), ImageFormat.Jpeg);
             f.Menu("exportujRaportKrotkiPdfToolStripMenuItem_Click");
-            Assert.True(PdfPages(Path.Combine(dir, "Stanowisko " + Lang("KrótkiPL", "ShortEN") + ".pdf")) > 1);
+            string pdf = Path.Combine(dir, "Stanowisko " + Lang("KrótkiPL", "ShortEN") + ".pdf");
+            Assert.True(PdfPages(pdf) > 1);
+            Assert.Contains("/Width 123", File.ReadAllText(pdf, Encoding.ASCII));
         }
     }
 }

@@ -26,6 +26,7 @@ namespace Intergon.Tests
             Task t = plik.mShiftRisk.AddCzynnosc("Wiercenie");
             t.Katy.GornaQ1L = 45.5; t.Katy.LedzwiowaQ1 = 20; t.Sily.PodnoszenieP = 12.5; t.Sily.RodzajSily = 2;
             plik.mShiftRisk.AddCzynnosc("Ciecie").Katy.DolnaQ2P = 90;
+            plik.mStanowiskoKomputerowe.AddCzynnosc("Pisanie").Katy.PozycjaCiala = 3; // standing
             Operacja op = new Operacja { Nazwa = "Op1", LiczbaPowtorzen = 3 };
             op.Elementy.Add(new ElementOperacji { Nazwa = "Wiercenie", LiczbaPowtorzen = 2, CzasTrwania = 1.5f });
             plik.mShiftRisk.mOperacjePodstawowe.Add(op);
@@ -50,6 +51,7 @@ namespace Intergon.Tests
             Assert.Equal(("Glowna", 4, "Op1"), (g.Nazwa, g.LiczbaPowtorzen, Assert.Single(g.Elementy).Nazwa));
             Assert.Equal((2.5f, 40.5f, (int)PLEC.KOBIETA),
                 (plik.mShiftRisk.LiczbaZestawuOperacji, plik.mDanePracownika.Wiek, plik.mDanePracownika.Plec));
+            Assert.Equal(3, plik.mStanowiskoKomputerowe.mCzynnosci.Single().Katy.PozycjaCiala);
 
             // A file that is not XML, or is missing, is reported as a failed load.
             File.WriteAllText(Path.Combine(dir, "zly.xml"), "to nie jest XML");
@@ -142,9 +144,9 @@ namespace Intergon.Tests
             Assert.Equal(new[] { 4.0, 9, 6, 3 }, new[] { o.numberOfTaskBegin, o.numberOfTaskEnd, o.numberOfTaskPhoto, o.timeOfTask });
             Task s = tasks[1];
             Assert.Equal(new[] { 0.0, 3, 1, 2 }, new[] { s.numberOfTaskBegin, s.numberOfTaskEnd, s.numberOfTaskPhoto, s.timeOfTask });
-            // Angles of frame 6, rounded: neck as read, lumbar x1.5, left Q5 + left Q3, hip less half the lumbar.
-            Assert.Equal(new[] { 60.0, 95, 145, 49, 83 },
-                new[] { o.Katy.SzyjaQ1, o.Katy.LedzwiowaQ1, o.Katy.GornaQ5L, o.Katy.DolnaQ1L, o.Katy.DolnaQ2P });
+            // Angles of frame 6, rounded: neck as read, lumbar x1.5, each Q5 + its own side's Q3, hip less half the lumbar.
+            Assert.Equal(new[] { 60.0, 95, 145, 147, 49, 83 },
+                new[] { o.Katy.SzyjaQ1, o.Katy.LedzwiowaQ1, o.Katy.GornaQ5L, o.Katy.GornaQ5P, o.Katy.DolnaQ1L, o.Katy.DolnaQ2P });
 
             // Without the joint-angle sheet: false, the reason, and no tasks to append.
             ImportXsens import = new ImportXsens();
@@ -175,6 +177,7 @@ namespace Intergon.Tests
             Assert.True(f.Plik.ZapiszJako(path));
             f.Plik.mDanePracownika.Comment = "";
             Assert.True(f.Plik.Wczytaj(path));
+            Assert.Equal("", CPlikIntegron.textToQUEST); // the reports print it only after OK again
             Assert.Equal("Stanowisko wiertarki", Show("Stanowisko wiertarki"));
         }
 

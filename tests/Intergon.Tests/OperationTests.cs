@@ -78,7 +78,13 @@ namespace Intergon.Tests
         public void BinRemovesTaskFromBasicOperations()
         {
             CStanowiskoPracy s = Build();
-            Drop("dataGridViewCzynnosciUSP", 0, "kosz", "kosz_DragDrop");
+            // A press on the row, then the drop after DoDragDrop has returned, as Mono can deliver it.
+            // Without a window DoDragDrop returns at once instead of waiting for the mouse.
+            DataGridView tasks = Grid("dataGridViewCzynnosciUSP");
+            typeof(Control).GetMethod("DestroyHandle", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tasks, null);
+            Rectangle r = tasks.GetCellDisplayRectangle(0, 0, false);
+            f.Call("dataGridViewCzynnosciUSP_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
+            f.Call("kosz_DragDrop", null, null);
             Assert.Equal("B", s.mCzynnosci.Single().Nazwa);
             Assert.Equal("B", s.mOperacjePodstawowe[0].Elementy.Single().Nazwa);
             Assert.Equal("B", Grid("dataGridViewCzynnosciOperacjaPoddstawowaUSP").Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells[0].Value);

@@ -118,6 +118,7 @@ namespace Intergon.Tests
             Directory.CreateDirectory(to);
             for (int i = 1; i <= 36; i++) File.Copy(Path.Combine(from, picture + i + ".jpg"), Path.Combine(to, picture + i + ".jpg"));
             XDocument xml = XDocument.Load(Path.Combine(from, folder + ".xml"));
+            xml.Descendants("Katy").First().Element("SzyjaQ1").Value = "5";
             XElement katy = xml.Descendants("Katy").ElementAt(1);
             katy.Element("SzyjaQ1").Value = "25";
             katy.Element("GornaQ1L").Value = "40";
@@ -132,6 +133,9 @@ namespace Intergon.Tests
             start.SetValue(f.Form, tmp);
             try
             {
+                // OK at once copies the entry that shows selected, the first.
+                FormFixture.Answer<TDialog>(d => d.DialogResult = DialogResult.OK, () => Click(handler));
+                Assert.Equal(5, Sel.Katy.SzyjaQ1);
                 FormFixture.Answer<TDialog>(d =>
                 {
                     d.Controls.OfType<ListView>().Single().Items[1].Selected = true;
@@ -151,6 +155,19 @@ namespace Intergon.Tests
         public void PostureButtonsCopySwapAndReset()
         {
             AddTask("A");
+            // The rotation bars of a new task stand at the centre with the figure unturned; the
+            // two sides of the centre turn it opposite ways, and the task keeps its bar.
+            HScrollBar bar = f.Get<HScrollBar>("scrollOsX");
+            Assert.Equal((50, 0.0), (bar.Value, Sel.kx));
+            bar.Value = 60;
+            Assert.Equal(36, Sel.kx, 3);
+            bar.Value = 40;
+            Assert.Equal(-36, Sel.kx, 3);
+            AddTask("B");
+            Grid.CurrentCell = Grid.Rows[1].Cells[0];
+            Assert.Equal(50, bar.Value);
+            Grid.CurrentCell = Grid.Rows[0].Cells[0];
+            Assert.Equal((40, -36.0), (bar.Value, Math.Round(Sel.kx, 3)));
             Type("katGorna1L", 40);
             Type("katGorna2L", -15);
             Click("katyKopiujL2P_Click");
@@ -202,6 +219,9 @@ namespace Intergon.Tests
             Assert.Equal(2, Sel.Sily.RodzajSily);
             Assert.Equal(0.6f, Sel.WzglednaKonczynaGornaL);
             Assert.Equal(0.6.ToString(), Text("pozycjaCialaRfGornaLewa"));
+            Type("SilyKonczynaDolnaP", 0.65);
+            Assert.Equal(0.65, Sel.WzglednaKonczynaDolnaPS, 5);
+            Assert.Equal(0.65.ToString(), Text("pozycjaCialaRfDolnaPrawa"));
             Tick("radioSilaNominalna", true);
             Assert.Equal(1, Sel.Sily.RodzajSily);
             Assert.NotEqual(0.6f, Sel.WzglednaKonczynaGornaL); // from the 90 N squeeze again
