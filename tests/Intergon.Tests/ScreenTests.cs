@@ -219,8 +219,9 @@ namespace Intergon.Tests
             Assert.Equal(2, Sel.Sily.RodzajSily);
             Assert.Equal(0.6f, Sel.WzglednaKonczynaGornaL);
             Assert.Equal(0.6.ToString(), Text("pozycjaCialaRfGornaLewa"));
+            Type("SilyKonczynaDolnaL", 0.7);
             Type("SilyKonczynaDolnaP", 0.65);
-            Assert.Equal(0.65, Sel.WzglednaKonczynaDolnaPS, 5);
+            Assert.Equal((0.7, 0.65), (Math.Round(Sel.WzglednaKonczynaDolnaLS, 5), Math.Round(Sel.WzglednaKonczynaDolnaPS, 5)));
             Assert.Equal(0.65.ToString(), Text("pozycjaCialaRfDolnaPrawa"));
             Tick("radioSilaNominalna", true);
             Assert.Equal(1, Sel.Sily.RodzajSily);
