@@ -134,7 +134,11 @@ namespace Intergon.Tests
                 string[] Row(string name) => part.SkipWhile(t => t != name).Skip(1).Take(2).ToArray();
                 string Load(List<IntergonForm.TabeleWynikow> rows) => string.Format("{0:0.###}", rows.Single().ObciazenieSrednie);
                 Assert.Equal(new[] { Load(f.Form.BudowanieTabeliGlownej(CZESC_CIALA.GornaPrawa)), "17 min. 0 sek." }, Row("Zmiana"));
-                Assert.Equal(new[] { Load(f.Form.BudowanieTabeliPodstawowej(CZESC_CIALA.GornaPrawa)), string.Format("{0:0.##} sek.", 25.5) }, Row("Montaż"));
+                List<IntergonForm.TabeleWynikow> podstawowa = f.Form.BudowanieTabeliPodstawowej(CZESC_CIALA.GornaPrawa);
+                Assert.Equal(new[] { Load(podstawowa), string.Format("{0:0.##} sek.", 25.5) }, Row("Montaż"));
+                // The list of basic operations gives the same mean, in its right upper limb column.
+                string mean = texts.SkipWhile(t => t != "Montaż").Skip(6).First();
+                Assert.Equal(podstawowa.Single().ObciazenieSrednie, double.Parse(mean), 3);
             }
 
             // With no saved file the export asks for a name.

@@ -1389,12 +1389,15 @@ namespace Intergon
                             // does not match the layout ImportExcel reads (name in C, element in
                             // D, time in E).
                             data.Add(czasCalkowity.ToString());
-                            data.Add(o.wskaznikiSzyja.tML.ToString());
-                            data.Add(o.wskaznikiPlecy.tML.ToString());
-                            data.Add(o.wskaznikiGornaL.tML.ToString());
-                            data.Add(o.wskaznikiGornaP.tML.ToString());
-                            data.Add(o.wskaznikiDolnaL.tML.ToString());
-                            data.Add(o.wskaznikiDolnaP.tML.ToString());
+                            // Each part's summed load times duration over the operation's total
+                            // time in the working day gives its mean load; 1 when it takes none.
+                            float czasDnia = o.tLacznyCzasTrwania > 0 ? o.tLacznyCzasTrwania : 1;
+                            data.Add((o.wskaznikiSzyja.tML / czasDnia).ToString());
+                            data.Add((o.wskaznikiPlecy.tML / czasDnia).ToString());
+                            data.Add((o.wskaznikiGornaL.tML / czasDnia).ToString());
+                            data.Add((o.wskaznikiGornaP.tML / czasDnia).ToString());
+                            data.Add((o.wskaznikiDolnaL.tML / czasDnia).ToString());
+                            data.Add((o.wskaznikiDolnaP.tML / czasDnia).ToString());
                             ExcelAddRow(oxw, rowIndex, data);
                             rowIndex++;
 
