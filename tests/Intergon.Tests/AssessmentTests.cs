@@ -158,7 +158,7 @@ namespace Intergon.Tests
                 f.Call("UpdateRekomendacjeKomputer");
                 Assert.StartsWith("Work is performed both in a sitting and standing", rek.Text);
                 CPlikIntegron.mJezyk = JEZYK.Polski;
-                list.CurrentCell = list.Rows[0].Cells[0]; // the standing task, pressed and dragged onto the bin
+                list.CurrentCell = list.Rows[1].Cells[0]; // the standing task dragged onto the bin, K2 selected
                 f.Drag(list, 0);
                 f.Call("koszCzynnosciK_DragDrop", null, null);
                 Assert.Equal("K2", f.Plik.mStanowiskoKomputerowe.mCzynnosci.Single().Nazwa);

@@ -115,9 +115,11 @@ namespace Intergon
             {
                 // The model entry and the grid row are removed at the same index, which keeps the
                 // two lists aligned; the model goes first, so the advice that the grid removal
-                // refreshes no longer counts the task.
+                // refreshes no longer counts the task. The advice is refreshed also when the
+                // selection stays on another row.
                 mStanowisko.RemoveCzynnosc(mDataGridOperacjeDrag.RowIndex);
                 listaCzynnosciK.Rows.RemoveAt(mDataGridOperacjeDrag.RowIndex);
+                UpdateRekomendacjeK();
             }
         }
 
