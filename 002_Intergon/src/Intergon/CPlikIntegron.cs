@@ -1389,8 +1389,9 @@ namespace Intergon
                             // does not match the layout ImportExcel reads (name in C, element in
                             // D, time in E).
                             data.Add(czasCalkowity.ToString());
-                            // Each part's summed load times duration over the operation's total
-                            // time in the working day gives its mean load; 1 when it takes none.
+                            // Each part's sum of load times duration, divided by the operation's
+                            // total time in the working day, is its mean load. An operation that
+                            // takes no time has sums of 0 and is divided by 1.
                             float czasDnia = o.tLacznyCzasTrwania > 0 ? o.tLacznyCzasTrwania : 1;
                             data.Add((o.wskaznikiSzyja.tML / czasDnia).ToString());
                             data.Add((o.wskaznikiPlecy.tML / czasDnia).ToString());
