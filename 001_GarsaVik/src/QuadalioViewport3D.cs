@@ -77,7 +77,7 @@ namespace GarsaVik
         {
             Camera.Position = new Point3D(moveHumanX, 2.4, 0); // inicjalne ustawienie kamery 
             Camera.LookDirection = new Vector3D(0, -1, 0); 
-            // Both camera presets hide the prop; only ShowFotelKomputer(true) brings it back.
+            // The driver preset hides the prop; the computer preset shows it again.
             ShowFotelKomputer(false);
         }
 
@@ -85,7 +85,7 @@ namespace GarsaVik
         {
             Camera.Position = new Point3D(moveHumanX, 2.4, 0); // inicjalne ustawienie kamery 
             Camera.LookDirection = new Vector3D(0, -1, 0);
-            ShowFotelKomputer(false);
+            ShowFotelKomputer(true);
         }
 
         public void ShowFotelKomputer(bool show)
