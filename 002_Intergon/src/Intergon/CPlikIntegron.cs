@@ -394,8 +394,8 @@ namespace Intergon
                     int sheetsNumber = worksheetPart.Worksheet.Elements<SheetData>().Count();
 
                     string cellText;
-                    // readState selects which table is being read: 0 means before any known
-                    // header, 1 angles, 2 forces, 3 basic operations, 4 main operations. It
+                    // readState selects which table is being read: 0 means no table being
+                    // read, 1 angles, 2 forces, 3 basic operations, 4 main operations. It
                     // changes only when a cell's text exactly matches one of the section titles
                     // handled after the switch.
                     int readState = 0;
@@ -668,6 +668,12 @@ namespace Intergon
                                 // firstRow is not used in state 2. Lookups by name happen on every
                                 // C cell, including the header row.
                                 firstRow = rowIndex;
+                            }
+
+                            if (cellText.CompareTo("Siły maksymalne") == 0 || cellText.CompareTo("Siły względne") == 0)
+                            {
+                                readState = 0;
+                                psczyn = null;
                             }
 
                             if (cellText.CompareTo("Lista operacji podstawowych") == 0)
