@@ -193,9 +193,9 @@ namespace Intergon
 
                         }
                     }
-                    // This branch has no counterpart for limits above 2 hours, so an exceeded
-                    // duration with a limit over 7200 s adds no duration text for the lower limbs.
-                    if (timebefore < ccc.mCzasTrwaniaBezPowtorzen && timebefore < 60.0 * 60.0 * 2.0)
+                    // This branch covers every exceeded duration for the lower limbs, including
+                    // limits over 7200 s.
+                    if (timebefore < ccc.mCzasTrwaniaBezPowtorzen)
                     {
                         // Unlike the other regions, the limit here is printed with
                         // SekundyToString, not TylkoMinutyToString.
