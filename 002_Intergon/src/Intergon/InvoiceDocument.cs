@@ -196,8 +196,7 @@ namespace Intergon
                 Model.TextOcena = Model.TextOcenaDolnaLewa;
                 column.Item().AlignCenter().PaddingTop(0).Element(ComposeOcena);
 
-                // TextRekomendacje is not reassigned here, so this block prints whatever value the
-                // field currently holds.
+                Model.TextRekomendacje = Model.TextRekomendacjeDolnaLewa;
                 column.Item().AlignCenter().PaddingTop(0).Element(ComposeTextRekomendacji);
 
                 Model.GlownaPodstawowaCzynnosc = "GLOWNA";
