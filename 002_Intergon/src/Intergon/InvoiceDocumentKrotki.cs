@@ -579,7 +579,10 @@ namespace Intergon
                 });
                 // The near-white "." keeps the left cell from collapsing to zero height.
                 table.Cell().AlignMiddle().AlignLeft().Element((container1) => container1.PaddingVertical(0)).Text(".").LetterSpacing((float)-0.05).FontSize(10).LineHeight((float) 0.5).FontColor((Colors.Grey.Lighten5));
-                table.Cell().AlignMiddle().AlignCenter().Element((container1) => container1.PaddingVertical(0)).Text("Wskaźnik Obciążenia operacji podstawowych").Bold().LetterSpacing((float)0.1).FontSize(12).LineHeight((float)0.5);
+                if (CPlikIntegron.mJezyk == JEZYK.Polski)
+                    table.Cell().AlignMiddle().AlignCenter().Element((container1) => container1.PaddingVertical(0)).Text("Wskaźnik Obciążenia operacji podstawowych").Bold().LetterSpacing((float)0.1).FontSize(12).LineHeight((float)0.5);
+                else
+                    table.Cell().AlignMiddle().AlignCenter().Element((container1) => container1.PaddingVertical(0)).Text("Exposure Index of basic operations").Bold().LetterSpacing((float)0.1).FontSize(12).LineHeight((float)0.5);
 
 
             });
