@@ -1061,7 +1061,7 @@ namespace Intergon
             else
             {
                 if (Q10 > 60)
-                    Q20 = 60;
+                    Q10 = 60;
                 // Standing capacity depends only on the hip angle. For example, Q10 = 0 gives 5000
                 // * pM1 * 1.7, about 6340 at age 35 for Plec 1.
                 NKKmax = pM1 * 5000 * (1 + 0.7 * cos(1.5 * Q10));
