@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 using GarsaVik;
 
@@ -47,15 +48,15 @@ namespace Intergon
             string t2 = t;
             float ret = 0;
             float f;
-            if (float.TryParse(t2, out f)) ret = f;
+            if (float.TryParse(t2, NumberStyles.Float, CultureInfo.CurrentCulture, out f)) ret = f;
             else
             {
                 t2 = t.Replace(".", ",");
-                if (float.TryParse(t2, out f)) ret = f;
+                if (float.TryParse(t2, NumberStyles.Float, CultureInfo.CurrentCulture, out f)) ret = f;
                 else
                 {
                     t2 = t.Replace(",", ".");
-                    if (float.TryParse(t2, out f)) ret = f;
+                    if (float.TryParse(t2, NumberStyles.Float, CultureInfo.CurrentCulture, out f)) ret = f;
                 }
             }
             value = ret;
