@@ -1,6 +1,7 @@
 namespace Intergon
 {
     using System;
+    using System.Globalization;
     using System.Collections.Generic;
     using System.Text.RegularExpressions;
     using System.IO;
@@ -118,15 +119,15 @@ namespace Intergon
         /// </summary>
         bool DoubleTryParse(string s, out double f)
         {
-            if (double.TryParse(s, out f) == true)
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)
                 return true;
 
             s = s.Replace(",", ".");
-            if (double.TryParse(s, out f) == true)
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)
                 return true;
 
             s = s.Replace(".", ",");
-            if (double.TryParse(s, out f) == true)
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)
                 return true;
 
             return false;
@@ -137,15 +138,15 @@ namespace Intergon
         /// </summary>
         bool FloatTryParse(string s, out float f)
         {
-            if (float.TryParse(s, out f) == true)
+            if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)
                 return true;
 
             s = s.Replace(",", ".");
-            if (float.TryParse(s, out f) == true)
+            if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)
                 return true;
 
             s = s.Replace(".", ",");                       
-            if (float.TryParse(s, out f) == true)           
+            if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)           
                 return true;                                
 
             return false;
@@ -318,17 +319,17 @@ namespace Intergon
 
             // Check for . ,
             doubleString = t;               // check default
-            if (double.TryParse(doubleString, out dou))
+            if (double.TryParse(doubleString, NumberStyles.Float, CultureInfo.CurrentCulture, out dou))
                                  doubleValue = dou;
                 else
                 {
                     doubleString = t.Replace(".", ",");
-                    if (double.TryParse(doubleString, out dou))
+                    if (double.TryParse(doubleString, NumberStyles.Float, CultureInfo.CurrentCulture, out dou))
                         doubleValue = dou;
                     else
                     {
                         doubleString = t.Replace(",", ".");
-                        if (double.TryParse(doubleString, out dou))
+                        if (double.TryParse(doubleString, NumberStyles.Float, CultureInfo.CurrentCulture, out dou))
                             doubleValue = dou;
                     }
                 }

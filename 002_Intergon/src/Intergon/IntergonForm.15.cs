@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -229,8 +230,8 @@ namespace Intergon
             if (op == null || e.RowIndex < 0 || e.RowIndex >= op.Elementy.Count) return;
             string t = Convert.ToString(dataGridViewCzynnosciOperacjaPoddstawowaUSP.Rows[e.RowIndex].Cells[1].Value);
             float f;
-            if (!float.TryParse(t, out f) && !float.TryParse(t.Replace(".", ","), out f))
-                float.TryParse(t.Replace(",", "."), out f);
+            if (!float.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out f) && !float.TryParse(t.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out f))
+                float.TryParse(t.Replace(",", "."), NumberStyles.Float, CultureInfo.CurrentCulture, out f);
             op.Elementy[e.RowIndex].CzasTrwania = f;
         }
 
@@ -316,8 +317,8 @@ namespace Intergon
         {
             string t = LiczbaOpGlowna.Text;
             float f;
-            if (!float.TryParse(t, out f) && !float.TryParse(t = t.Replace(",", "."), out f))
-                float.TryParse(t.Replace(".", ","), out f);
+            if (!float.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out f) && !float.TryParse(t = t.Replace(",", "."), NumberStyles.Float, CultureInfo.CurrentCulture, out f))
+                float.TryParse(t.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out f);
             mStanowisko.LiczbaZestawuOperacji = f;
             CPlikIntegron.LiczbaZestawuStatic = LiczbaOpGlowna.Text;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 
 namespace Intergon
@@ -1256,11 +1257,11 @@ namespace Intergon
         /// </summary>
         bool FloatTryParse(string s, out float f)
         {
-            if (float.TryParse(s, out f) == true) return true;
+            if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true) return true;
             s = s.Replace(",", ".");
-            if (float.TryParse(s, out f) == true) return true;
+            if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true) return true;
             s = s.Replace(".", ",");
-            if (float.TryParse(s, out f) == true) return true;
+            if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true) return true;
             return false;
         }
 
@@ -1429,11 +1430,11 @@ namespace Intergon
         /// </summary>
         bool DoubleTryParse(string s, out double f)
         {
-            if (double.TryParse(s, out f) == true) return true;
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true) return true;
             s = s.Replace(",", ".");
-            if (double.TryParse(s, out f) == true) return true;
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true) return true;
             s = s.Replace(".", ",");
-            if (double.TryParse(s, out f) == true) return true;
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true) return true;
             return false;
         }
 
