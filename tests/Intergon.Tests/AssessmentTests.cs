@@ -108,6 +108,21 @@ namespace Intergon.Tests
         }
 
         [Fact]
+        public void OperationAndLowerLimbRecommendationTexts()
+        {
+            // A high operation index below the day's is stated as the index, then the time share.
+            string text = (string)f.Call("OperationRecomendation", 2, 6.0, 8.0, 70f, 0.3f, "głównej", "main");
+            Assert.Contains("wynosi  6, co", text);
+            Assert.Contains("przez  70 procent", text);
+
+            // A lower-limb task past its limit gets the duration advice, also where the limit is over two hours.
+            CStanowiskoPracy s = Small();
+            s.mSelectedCzescCiala = CZESC_CIALA.DolnaLewa;
+            var ccc = new CzynnoscCzescCiala { mCzynnosc = new Task { tRF = 0.3f }, mCzasTrwaniaBezPowtorzen = 20000 };
+            Assert.Contains("Czas trwania tej czynność", ((IntergonForm.RekomenationAndFalgs)f.Call("GetRekomendacjaDlaCzynnosci", ccc)).Rekomendetion);
+        }
+
+        [Fact]
         public void WorkingDayForOneBodyPart()
         {
             CStanowiskoPracy s = Small();

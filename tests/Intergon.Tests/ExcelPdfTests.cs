@@ -109,6 +109,13 @@ namespace Intergon.Tests
             Assert.Equal(0, plik.mShiftRisk.mCzynnosci[0].Sily.SciskRekiL);
             Assert.Empty(plik.mShiftRisk.mOperacjePodstawowe);
             Assert.Equal(40, plik.mDanePracownika.Wiek);
+
+            // The maximum and relative force tables that follow the forces table, as in the export,
+            // leave the task's forces as they are.
+            Assert.True(plik.ImportExcel(Workbook("sily.xlsx", "B1=Kąty położenia członów ciała", "C3=Wiercenie",
+                "B4=Wywierane siły", "C5=Wiercenie", "D5=50", "B6=Siły maksymalne", "C7=Wiercenie", "D7=300",
+                "B8=Siły względne", "C9=Wiercenie", "D9=0.17")));
+            Assert.Equal(50, Assert.Single(plik.mShiftRisk.mCzynnosci).Sily.SciskRekiL);
         }
 
         [Fact]

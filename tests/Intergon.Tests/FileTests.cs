@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
@@ -52,6 +53,17 @@ namespace Intergon.Tests
             Assert.Equal((2.5f, 40.5f, (int)PLEC.KOBIETA),
                 (plik.mShiftRisk.LiczbaZestawuOperacji, plik.mDanePracownika.Wiek, plik.mDanePracownika.Plec));
             Assert.Equal(3, plik.mStanowiskoKomputerowe.mCzynnosci.Single().Katy.PozycjaCiala);
+
+            // Where '.' groups thousands (German), a '.' decimal is still read as a decimal.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.True(plik.Wczytaj(path));
+                w = plik.mShiftRisk.mCzynnosci[0];
+                Assert.Equal((45.5, 1.5f, 40.5f), (w.Katy.GornaQ1L, plik.mShiftRisk.mOperacjePodstawowe[0].Elementy[0].CzasTrwania, plik.mDanePracownika.Wiek));
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
 
             // A file that is not XML, or is missing, is reported as a failed load.
             File.WriteAllText(Path.Combine(dir, "zly.xml"), "to nie jest XML");

@@ -226,6 +226,12 @@ namespace Intergon.Tests
             Tick("radioSilaNominalna", true);
             Assert.Equal(1, Sel.Sily.RodzajSily);
             Assert.NotEqual(0.6f, Sel.WzglednaKonczynaGornaL); // from the 90 N squeeze again
+
+            // Standing, the leg's capacity stops changing past a hip angle of 60°.
+            Sel.Katy.DolnaQ1L = 60;
+            float hip60 = Sel.MaxNaciskKonczynyDolnejL;
+            Sel.Katy.DolnaQ1L = 90;
+            Assert.Equal(hip60, Sel.MaxNaciskKonczynyDolnejL);
         }
 
         [Fact]
