@@ -194,9 +194,9 @@ namespace Intergon
                     // name.
                     CzynnoscPosortowanaOp.tLiczbaWystapienOp = 1;
 
-                    // Despite its name, this flag stays true only while no entry with the same
+                    // This flag stays true only while no entry with the same
                     // name exists yet. A true value means the task must be added.
-                    bool NameExists = true;
+                    bool IsNewName = true;
                     foreach (var czynnoscB in op.czynnosciPosortowaneOp)
                     {
                         // The comparison is culture-sensitive and case-sensitive through
@@ -204,11 +204,11 @@ namespace Intergon
                         // separate entries.
                         if (czynnoscB.Nazwa.CompareTo(CzynnoscPosortowanaOp.Nazwa) == 0)
                         {
-                            NameExists = false;
+                            IsNewName = false;
                             czynnoscB.tLiczbaWystapienOp += CzynnoscPosortowanaOp.tLiczbaWystapienOp;
                         }
                     }
-                    if (NameExists)
+                    if (IsNewName)
                         op.czynnosciPosortowaneOp.Add(CzynnoscPosortowanaOp);
                 }
             }

@@ -29,18 +29,18 @@ namespace Intergon
                     Task element = new Task();
                     element.Nazwa = czesciaCiala.mCzynnosc.Nazwa;
                     element.tLiczbaWystapienOg = czesciaCiala.mLiczbaPowtorzenOpP;
-                    bool czyTaCzynnosc = true;
-                    foreach (Task czynnoscCzescCiala in og.czynnosciPosortowaneOg)
+                    bool czyNowaCzynnosc = true;
+                    foreach (Task czynnoscNaLiscie in og.czynnosciPosortowaneOg)
                     {
-                        if (czynnoscCzescCiala.Nazwa.CompareTo(element.Nazwa) == 0)
+                        if (czynnoscNaLiscie.Nazwa.CompareTo(element.Nazwa) == 0)
                         {
-                            czyTaCzynnosc = false;
-                            czynnoscCzescCiala.tLiczbaWystapienOg = 
-                                czynnoscCzescCiala.tLiczbaWystapienOg + 
+                            czyNowaCzynnosc = false;
+                            czynnoscNaLiscie.tLiczbaWystapienOg = 
+                                czynnoscNaLiscie.tLiczbaWystapienOg + 
                                 element.tLiczbaWystapienOg;
                         }
                     }
-                    if (czyTaCzynnosc)
+                    if (czyNowaCzynnosc)
                         og.czynnosciPosortowaneOg.Add(element);
                 }
             }

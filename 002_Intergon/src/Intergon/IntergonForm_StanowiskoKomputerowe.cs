@@ -479,29 +479,29 @@ namespace Intergon
             int liczbaPraceSiedzace = 0;
             int liczbaPraceStojace = 0;
 
-            // Tasks with PozycjaCiala 3 go in the first counter and all others in the second.
+            // Tasks with PozycjaCiala 3 (standing) count as standing and all others as sitting.
             foreach (Task t in mStanowisko.mCzynnosci)
             {
-                if (t.Katy.PozycjaCiala == 3) liczbaPraceSiedzace++;
-                else liczbaPraceStojace++;
+                if (t.Katy.PozycjaCiala == 3) liczbaPraceStojace++;
+                else liczbaPraceSiedzace++;
             }
 
             string poz = "";
             // With no tasks both counters are zero, but the Count checks stop both messages, so
             // poz stays empty and only the general text is shown. With one task exactly one
             // counter is zero, so one message applies.
-            if (liczbaPraceSiedzace == 0 && mStanowisko.mCzynnosci.Count > 0)
+            if (liczbaPraceStojace == 0 && mStanowisko.mCzynnosci.Count > 0)
             {
                 poz = "Praca wykonywana jest tylko w siedzącej pozycji ciała, zaleca się taką modyfikację stanowiska pracy, aby podczas pracy można było przyjmować także pozycję stojącą.\r\n";
                 // The Polish text is the default and is replaced only for English.
                 if (CPlikIntegron.mJezyk == JEZYK.Angielski) poz = "Work is performed only in a sitting position of the body, it is recommended to modify the workplace so that you can also assume a standing position during work.\r\n";
             }
-            if (liczbaPraceStojace == 0 && mStanowisko.mCzynnosci.Count > 0)
+            if (liczbaPraceSiedzace == 0 && mStanowisko.mCzynnosci.Count > 0)
             {
                 poz = "Praca wykonywana jest tylko w stojącej pozycji ciała, zaleca się taką modyfikację stanowiska pracy, aby podczas pracy można było przyjmować także pozycję siedzącą.\r\n";
                 if (CPlikIntegron.mJezyk == JEZYK.Angielski) poz = "Work is performed only in a standing position of the body, it is recommended to modify the workplace so that you can also assume a sitting position during work.\r\n";
             }
-            if (liczbaPraceStojace > 0 && liczbaPraceSiedzace > 0)
+            if (liczbaPraceSiedzace > 0 && liczbaPraceStojace > 0)
             {
                 poz = "Praca wykonywana jest zarówno w siedzącej jak i stojącej  pozycji ciała. Jest to dobrym rozwiązaniem. Zaleca się aby co najmniej 20% czasu pracować w pozycji stojącej. \r\n";
                 if (CPlikIntegron.mJezyk == JEZYK.Angielski) poz = "Work is performed both in a sitting and standing position of the body. This is a good option. It is recommended to work in a standing position at least 20% of the time.\r\n";
