@@ -6,17 +6,16 @@ namespace Intergon
     public partial class IntergonForm : Form
     {
         /// <summary>
-        /// Builds the advice for neck or back from the unit load tRF and three angles. NeckBack
+        /// Builds the advice for neck or back from the unit load tRF and three angles. part
         /// must be exactly "Neck" or "Back". Any other value leaves every posture label empty, and
         /// the back-only force advice is skipped. The result is also left in the field
         /// arecomendation.
         /// </summary>
-        private string TaskNeckBack(double neckQ1, double neckQ2, double neckQ3, float tRF, string NeckBack)
+        private string TaskNeckBack(double q1, double q2, double q3, float tRF, string part)
         {
             // Cleared first because the low band appends to it with +=, while the middle and high
             // bands overwrite it with =.
             arecomendation = "";
-            string part = NeckBack;
             // The three bands test tRF independently and do not overlap. tRF <= 0.15 is low, 0.15
             // < tRF < 0.35 is middle, and tRF >= 0.35 is high, so exactly one band runs for any
             // finite tRF.
@@ -26,48 +25,45 @@ namespace Intergon
                 else arecomendation += "This task, due to the duration, poses low risk and does not require any changes. ";
 
                 // The gate thresholds here (40/25/40) are higher than the per-angle thresholds
-                // below (30/20/30). An angle between the two values, for example neckQ1 = 35, is
+                // below (30/20/30). An angle between the two values, for example q1 = 35, is
                 // only reported when another angle opens the gate.
-                if (Math.Abs(neckQ1) > 40 | Math.Abs(neckQ2) > 25 | Math.Abs(neckQ3) > 40)
+                if (Math.Abs(q1) > 40 | Math.Abs(q2) > 25 | Math.Abs(q3) > 40)
                 {
                     if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += "Pomimo niskiego zagrożenia nadmiernym obciążeniem związanym z wykonywaniem tej czynności, należy zwrócić uwagę na: ";
                     else arecomendation += "Despite the low risk of overexertion related to this task, attension should be paied to: ";
 
                     // Angles are compared by magnitude, so -35 and 35 behave the same. The raw
                     // signed value is still what is passed to DoRekomend.
-                    if (Math.Abs(neckQ1) > 30)
+                    if (Math.Abs(q1) > 30)
                     {
-                        string polskaczesc = "";
+                        string nazwaRuchu = "";
                         string zmiana = "";
                         // The label is chosen only from part. Each block rebuilds both the label
                         // and the change phrase for the current language.
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : polskaczesc; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : polskaczesc; zmiana = "it might be considered changes"; }
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : nazwaRuchu; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : nazwaRuchu; zmiana = "it might be considered changes"; }
 
-                        double neckValue = neckQ1; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
                         // Every triggered angle appends one more fragment, so the text grows in
                         // the order flexion, lateral flexion, rotation.
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q1, nazwaRuchu, 10, zmiana);
                     }
-                    if (Math.Abs(neckQ2) > 20)
+                    if (Math.Abs(q2) > 20)
                     {
-                        string polskaczesc = "";
+                        string nazwaRuchu = "";
                         string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : polskaczesc; ; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck lateral" + "flexion" : (part == "Back") ? "back lateral flexion" : polskaczesc; zmiana = "it might be considered changes"; }
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : nazwaRuchu; ; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck lateral" + "flexion" : (part == "Back") ? "back lateral flexion" : nazwaRuchu; zmiana = "it might be considered changes"; }
 
-                        double neckValue = neckQ2; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q2, nazwaRuchu, 10, zmiana);
                     }
-                    if (Math.Abs(neckQ3) > 30)
+                    if (Math.Abs(q3) > 30)
                     {
-                        string polskaczesc = "";
+                        string nazwaRuchu = "";
                         string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : polskaczesc; ; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : polskaczesc; zmiana = "it might be considered changes"; }
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : nazwaRuchu; ; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : nazwaRuchu; zmiana = "it might be considered changes"; }
 
-                        double neckValue = neckQ3; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q3, nazwaRuchu, 10, zmiana);
                     }
                 }
             }
@@ -82,10 +78,10 @@ namespace Intergon
                 if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += " Można to osiągnąć poprzez zmniejszenie wartości kątów.";
                 else arecomendation += " This can be task by reducing the angle values.";
 
-                // In this gate neckQ2 must exceed 15, but the lateral-flexion checks below start
-                // above 10. A neckQ2 of 12 is only reported when flexion or rotation also opens
+                // In this gate q2 must exceed 15, but the lateral-flexion checks below start
+                // above 10. A q2 of 12 is only reported when flexion or rotation also opens
                 // the gate.
-                if (Math.Abs(neckQ1) > 20 | Math.Abs(neckQ2) > 15 | Math.Abs(neckQ3) > 20)
+                if (Math.Abs(q1) > 20 | Math.Abs(q2) > 15 | Math.Abs(q3) > 20)
                 {
                     if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += " Szczególną uwagę należy zwrócić na:";
                     else arecomendation += " Particular attention should be paid to:";
@@ -93,68 +89,62 @@ namespace Intergon
                     // Flexion is split at 40. Values 20 < |q| < 40 get the "recommended" wording,
                     // and |q| >= 40 gets the "necessary" wording with 20 instead of 10 as the
                     // third argument. An angle of exactly 20 matches neither.
-                    if (Math.Abs(neckQ1) > 20 & Math.Abs(neckQ1) < 40)
+                    if (Math.Abs(q1) > 20 & Math.Abs(q1) < 40)
                     {
-                        string polskaczesc = "";
+                        string nazwaRuchu = "";
                         string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : polskaczesc; ; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : polskaczesc; zmiana = "it is recommended to change"; }
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : nazwaRuchu; ; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : nazwaRuchu; zmiana = "it is recommended to change"; }
 
-                        double neckValue = neckQ1; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q1, nazwaRuchu, 10, zmiana);
                     }
-                    if (Math.Abs(neckQ1) >= 40)
+                    if (Math.Abs(q1) >= 40)
                     {
-                        string polskaczesc = "";
+                        string nazwaRuchu = "";
                         string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : polskaczesc; ; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : polskaczesc; zmiana = "a change is necessary "; }
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : nazwaRuchu; ; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : nazwaRuchu; zmiana = "a change is necessary "; }
 
-                        double neckValue = neckQ1; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q1, nazwaRuchu, 20, zmiana);
                     }
 
                     // Lateral flexion is split at 20 with strict bounds. |q| = 10 matches neither
                     // branch, while |q| = 20 goes to the "necessary" branch.
-                    if (Math.Abs(neckQ2) > 10 & Math.Abs(neckQ2) < 20)
+                    if (Math.Abs(q2) > 10 & Math.Abs(q2) < 20)
                     {
-                        string polskaczesc = "";
+                        string nazwaRuchu = "";
                         string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : polskaczesc; ; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck lateral flexion" : (part == "Back") ? "back lateral flexion" : polskaczesc; zmiana = "there are recomended changes"; }
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : nazwaRuchu; ; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck lateral flexion" : (part == "Back") ? "back lateral flexion" : nazwaRuchu; zmiana = "there are recomended changes"; }
 
-                        double neckValue = neckQ2; string surowaCzesc = polskaczesc; int keepGoing = 5; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q2, nazwaRuchu, 5, zmiana);
                     }
-                    if (Math.Abs(neckQ2) >= 20)
+                    if (Math.Abs(q2) >= 20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : polskaczesc; ; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = (part == "Neck") ? "neck lateral flexion" : (part == "Back") ? "back lateral flexion" : polskaczesc; zmiana = "a change is necessary "; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : nazwaRuchu; ; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck lateral flexion" : (part == "Back") ? "back lateral flexion" : nazwaRuchu; zmiana = "a change is necessary "; }
 
-                        double neckValue = neckQ2; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q2, nazwaRuchu, 10, zmiana);
                     }
 
                     // Rotation is split at 40, the same way as flexion. An angle of exactly 20 is
                     // not reported in this band.
-                    if (Math.Abs(neckQ3) > 20 & Math.Abs(neckQ3) < 40)
+                    if (Math.Abs(q3) > 20 & Math.Abs(q3) < 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : polskaczesc; ; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : polskaczesc; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : nazwaRuchu; ; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : nazwaRuchu; zmiana = "there are recomended changes"; }
 
-                        double neckValue = neckQ3; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q3, nazwaRuchu, 10, zmiana);
                     }
-                    if (Math.Abs(neckQ3) >= 40)
+                    if (Math.Abs(q3) >= 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : polskaczesc; ; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : polskaczesc; zmiana = "a change is necessary "; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : nazwaRuchu; ; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : nazwaRuchu; zmiana = "a change is necessary "; }
 
-                        double neckValue = neckQ3; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q3, nazwaRuchu, 20, zmiana);
                     }
                 }
                 else if (part == "Back")
@@ -175,73 +165,67 @@ namespace Intergon
 
                 // Same gate values as the middle band (20/15/20), but the per-angle checks below
                 // use inclusive lower bounds. Here an angle of exactly 20 is reported.
-                if (Math.Abs(neckQ1) > 20 | Math.Abs(neckQ2) > 15 | Math.Abs(neckQ3) > 20)
+                if (Math.Abs(q1) > 20 | Math.Abs(q2) > 15 | Math.Abs(q3) > 20)
                 {
                     if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += "Można to osiągnąć poprzez zmniejszenie wartości kątów. Szczególną uwagę należy zwrócić na:";
                     else arecomendation += "This can be achieved by reducing the angle values. Particular attention should be paid to:";
 
                     // 20 <= |q| < 40 takes the "recommended" wording and |q| >= 40 takes the
                     // "necessary" wording. Both pass 20 as the third argument.
-                    if (Math.Abs(neckQ1) >= 20 & Math.Abs(neckQ1) < 40)
+                    if (Math.Abs(q1) >= 20 & Math.Abs(q1) < 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : polskaczesc; ; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : polskaczesc; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : nazwaRuchu; ; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : nazwaRuchu; zmiana = "there are recomended changes"; }
 
-                        double neckValue = neckQ1; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q1, nazwaRuchu, 20, zmiana);
                     }
-                    if (Math.Abs(neckQ1) >= 40)
+                    if (Math.Abs(q1) >= 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : polskaczesc; ; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : polskaczesc; zmiana = "a change is necessary"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania szyi" : (part == "Back") ? "zginania pleców" : nazwaRuchu; ; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck flexion" : (part == "Back") ? "back flexion" : nazwaRuchu; zmiana = "a change is necessary"; }
 
-                        double neckValue = neckQ1; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q1, nazwaRuchu, 20, zmiana);
                     }
 
                     // Lateral flexion here is split at 25, not at 20 as in the middle band. 10 <=
                     // |q| < 25 is "recommended", and |q| >= 25 is "necessary".
-                    if (Math.Abs(neckQ2) >= 10 & Math.Abs(neckQ2) < 25)
+                    if (Math.Abs(q2) >= 10 & Math.Abs(q2) < 25)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : polskaczesc; ; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck lateralflexion" : (part == "Back") ? "back lateral flexion" : polskaczesc; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : nazwaRuchu; ; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck lateralflexion" : (part == "Back") ? "back lateral flexion" : nazwaRuchu; zmiana = "there are recomended changes"; }
 
-                        double neckValue = neckQ2; string surowaCzesc = polskaczesc; int keepGoing = 5; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q2, nazwaRuchu, 5, zmiana);
                     }
-                    if (Math.Abs(neckQ2) >= 25)
+                    if (Math.Abs(q2) >= 25)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : polskaczesc; ; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = (part == "Neck") ? "neck lateralflexion" : (part == "Back") ? "back lateral flexion" : polskaczesc; zmiana = "a change is necessary"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "zginania bocznego szyi" : (part == "Back") ? "zginania bocznego pleców" : nazwaRuchu; ; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck lateralflexion" : (part == "Back") ? "back lateral flexion" : nazwaRuchu; zmiana = "a change is necessary"; }
 
 
-                        double neckValue = neckQ2; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q2, nazwaRuchu, 10, zmiana);
                     }
 
                     // Same split at 40 as flexion. The locals are declared in a different order
                     // from the other blocks, but the same values reach DoRekomend.
-                    if (Math.Abs(neckQ3) >= 20 & Math.Abs(neckQ3) < 40)
+                    if (Math.Abs(q3) >= 20 & Math.Abs(q3) < 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : polskaczesc; ; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : polskaczesc; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : nazwaRuchu; ; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : nazwaRuchu; zmiana = "there are recomended changes"; }
 
-                        string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana; double neckValue = neckQ3;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q3, nazwaRuchu, 10, zmiana);
                     }
-                    if (Math.Abs(neckQ3) >= 40)
+                    if (Math.Abs(q3) >= 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : polskaczesc; ; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : polskaczesc; zmiana = "a change is necessary"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = (part == "Neck") ? "obrotu szyi" : (part == "Back") ? "obrotu pleców" : nazwaRuchu; ; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = (part == "Neck") ? "neck rotation" : (part == "Back") ? "back rotation" : nazwaRuchu; zmiana = "a change is necessary"; }
 
-                        double neckValue = neckQ3; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(neckValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(q3, nazwaRuchu, 20, zmiana);
                     }
 
                     // The force note is added for backs only, after all angle fragments, as a new
@@ -290,60 +274,54 @@ namespace Intergon
 
                     if (upperLimbQ1 > 60)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia ramienia"; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = "arm abduction"; zmiana = "it might be considered changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia ramienia"; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = "arm abduction"; zmiana = "it might be considered changes"; }
 
-                        double upperLimbValue = upperLimbQ1; string surowaCzesc = polskaczesc; int keepGoing = 30; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ1, nazwaRuchu, 30, zmiana);
                     }
                     if (upperLimbQ2 > 90)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania ramienia"; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = "arm flexion"; zmiana = "it might be considered changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania ramienia"; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = "arm flexion"; zmiana = "it might be considered changes"; }
 
-                        double upperLimbValue = upperLimbQ2; string surowaCzesc = polskaczesc; int keepGoing = 40; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ2, nazwaRuchu, 40, zmiana);
                     }
                     // Negative wrist angles are passed as magnitudes through Math.Abs. Positive
                     // ones are passed as they are, so DoRekomend always receives a non-negative
                     // value from these branches.
                     if (upperLimbQ6 < -15)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "przywodzenia w nadgarstku"; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = "wrist adduction"; zmiana = "it might be considered changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "przywodzenia w nadgarstku"; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = "wrist adduction"; zmiana = "it might be considered changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ6); string surowaCzesc = polskaczesc; int keepGoing = 0; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ6), nazwaRuchu, 0, zmiana);
                     }
                     if (upperLimbQ6 > 20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia w nadgarstku"; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = "wrist abduction"; zmiana = "it might be considered changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia w nadgarstku"; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = "wrist abduction"; zmiana = "it might be considered changes"; }
 
-                        double upperLimbValue = upperLimbQ6; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ6, nazwaRuchu, 10, zmiana);
                     }
                     if (upperLimbQ7 < -50)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "prostowania w nadgarstku"; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = "wrist extension"; zmiana = "it might be considered changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "prostowania w nadgarstku"; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = "wrist extension"; zmiana = "it might be considered changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ7); string surowaCzesc = polskaczesc; int keepGoing = 30; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ7), nazwaRuchu, 30, zmiana);
                     }
                     if (upperLimbQ7 > 50)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginaia w nadgarstku"; zmiana = "można rozważyć zmianę"; }
-                        else { polskaczesc = "wrist flexion"; zmiana = "it might be considered changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginaia w nadgarstku"; zmiana = "można rozważyć zmianę"; }
+                        else { nazwaRuchu = "wrist flexion"; zmiana = "it might be considered changes"; }
 
-                        double upperLimbValue = upperLimbQ7; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ7, nazwaRuchu, 20, zmiana);
                     }
                 }
             }
@@ -365,42 +343,38 @@ namespace Intergon
                     // the stronger branch.
                     if (upperLimbQ1 > 30 & upperLimbQ1 < 60)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia ramienia"; zmiana = "zaleca się rozważyć zmianę"; }
-                        else { polskaczesc = "arm abduction"; zmiana = "it is recommended to consider changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia ramienia"; zmiana = "zaleca się rozważyć zmianę"; }
+                        else { nazwaRuchu = "arm abduction"; zmiana = "it is recommended to consider changes"; }
 
-                        double upperLimbValue = upperLimbQ1; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ1, nazwaRuchu, 20, zmiana);
                     }
                     if (upperLimbQ1 >= 60)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia ramienia"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "arm abduction"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia ramienia"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "arm abduction"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = upperLimbQ1; string surowaCzesc = polskaczesc; int keepGoing = 30; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ1, nazwaRuchu, 30, zmiana);
                     }
 
                     // Flexion checks start above 40, while the gate opens only above 45. A Q2 of
                     // 42 is reported only when another angle opens the gate.
                     if (upperLimbQ2 > 40 && upperLimbQ2 < 90)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginanie ramienia"; zmiana = "zaleca się rozważyć zmianę"; }
-                        else { polskaczesc = "arm flexion"; zmiana = "it is recommended to consider changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginanie ramienia"; zmiana = "zaleca się rozważyć zmianę"; }
+                        else { nazwaRuchu = "arm flexion"; zmiana = "it is recommended to consider changes"; }
 
-                        double upperLimbValue = upperLimbQ2; string surowaCzesc = polskaczesc; int keepGoing = 30; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ2, nazwaRuchu, 30, zmiana);
                     }
                     if (upperLimbQ2 >= 90)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginanie ramienia"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "arm flexion"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginanie ramienia"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "arm flexion"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ2); string surowaCzesc = polskaczesc; int keepGoing = 50; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ2), nazwaRuchu, 50, zmiana);
                     }
 
                     // Adduction uses an open interval, so Q6 = -10 gives no fragment and Q6 = -15
@@ -408,21 +382,19 @@ namespace Intergon
                     // and 10 for the stronger one.
                     if (upperLimbQ6 > -15 & upperLimbQ6 < -10)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "przywodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist adduction"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "przywodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist adduction"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ6); string surowaCzesc = polskaczesc; int keepGoing = 0; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ6), nazwaRuchu, 0, zmiana);
                     }
                     if (upperLimbQ6 <= -15)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "przywodzenia w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
-                        else { polskaczesc = "wrist adduction"; zmiana = "a change should be made"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "przywodzenia w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
+                        else { nazwaRuchu = "wrist adduction"; zmiana = "a change should be made"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ6); string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ6), nazwaRuchu, 10, zmiana);
                     }
 
                     // Abduction: 10 <= Q6 < 20 is "recommended" and Q6 >= 20 "should be made". Q6
@@ -430,64 +402,58 @@ namespace Intergon
                     // angle.
                     if (upperLimbQ6 >= 10 & upperLimbQ6 < 20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist abduction"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist abduction"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = upperLimbQ6; string surowaCzesc = polskaczesc; int keepGoing = 0; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ6, nazwaRuchu, 0, zmiana);
                     }
                     if (upperLimbQ6 >= 20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
-                        else { polskaczesc = "wrist abduction"; zmiana = "a change should be made"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
+                        else { nazwaRuchu = "wrist abduction"; zmiana = "a change should be made"; }
 
-                        double upperLimbValue = upperLimbQ6; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ6, nazwaRuchu, 10, zmiana);
                     }
 
                     // Extension: -40 < Q7 < -20 is "recommended" and Q7 <= -40 "should be made".
                     // Q7 = -20 and values between -20 and 0 give no fragment.
                     if (upperLimbQ7 > -40 & upperLimbQ7 < -20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "prostowania w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist extension"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "prostowania w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist extension"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ7); string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ7), nazwaRuchu, 10, zmiana);
                     }
                     if (upperLimbQ7 <= -40)
                     {
-                        string polskaczesc = ""; string zmiana = ""; ;
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "prostowania w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
-                        else { polskaczesc = "wrist extensiotion"; zmiana = "a change should be made"; }
+                        string nazwaRuchu = ""; string zmiana = ""; ;
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "prostowania w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
+                        else { nazwaRuchu = "wrist extensiotion"; zmiana = "a change should be made"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ7); string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ7), nazwaRuchu, 20, zmiana);
                     }
 
                     // Flexion of the wrist: 20 < Q7 < 40 is milder and Q7 >= 40 stronger. The gate
                     // only opens above 30, so 20 < Q7 <= 30 needs another angle to open it.
                     if (upperLimbQ7 > 20 & upperLimbQ7 < 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist flexion"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist flexion"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = upperLimbQ7; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ7, nazwaRuchu, 10, zmiana);
                     }
                     if (upperLimbQ7 >= 40)
                     {
-                        string polskaczesc = ""; string zmiana = ""; ;
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
-                        else { polskaczesc = "wrist flexition"; zmiana = "a change should be made"; }
+                        string nazwaRuchu = ""; string zmiana = ""; ;
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
+                        else { nazwaRuchu = "wrist flexition"; zmiana = "a change should be made"; }
 
 
-                        double upperLimbValue = upperLimbQ7; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ7, nazwaRuchu, 20, zmiana);
                     }
                 }
                 else
@@ -513,120 +479,108 @@ namespace Intergon
                     // unlike the middle band.
                     if (upperLimbQ1 >= 30 & upperLimbQ1 < 60)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia ramienia"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "arm abduction"; zmiana = "there are recommended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia ramienia"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "arm abduction"; zmiana = "there are recommended changes"; }
 
-                        double upperLimbValue = upperLimbQ1; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ1, nazwaRuchu, 10, zmiana);
                     }
                     if (upperLimbQ1 >= 60)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia ramienia"; zmiana = "konieczne są zmiany"; }
-                        else { polskaczesc = "arm abduction"; zmiana = "there are necessary changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia ramienia"; zmiana = "konieczne są zmiany"; }
+                        else { nazwaRuchu = "arm abduction"; zmiana = "there are necessary changes"; }
 
-                        double upperLimbValue = upperLimbQ1; string surowaCzesc = polskaczesc; int keepGoing = 30; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ1, nazwaRuchu, 30, zmiana);
                     }
 
                     if (upperLimbQ2 > 40 & upperLimbQ2 < 90)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania ramienia"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "arm flexction"; zmiana = "there are recommended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania ramienia"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "arm flexction"; zmiana = "there are recommended changes"; }
 
-                        double upperLimbValue = upperLimbQ2; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ2, nazwaRuchu, 20, zmiana);
                     }
                     if (upperLimbQ2 >= 90)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania ramienia"; zmiana = "konieczne są zmiany"; }
-                        else { polskaczesc = "arm flexion"; zmiana = "there are necessary changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania ramienia"; zmiana = "konieczne są zmiany"; }
+                        else { nazwaRuchu = "arm flexion"; zmiana = "there are necessary changes"; }
 
-                        double upperLimbValue = upperLimbQ2; string surowaCzesc = polskaczesc; int keepGoing = 30; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ2, nazwaRuchu, 30, zmiana);
                     }
 
                     // Q6 = -10 and Q6 = 10 match no wrist branch in this band, because both mild
                     // ranges are strict at 10.
                     if (upperLimbQ6 > -15 & upperLimbQ6 < -10)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "przywodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist adduction"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "przywodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist adduction"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ6); string surowaCzesc = polskaczesc; int keepGoing = 0; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ6), nazwaRuchu, 0, zmiana);
                     }
                     if (upperLimbQ6 <= -15)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "przywodzenia w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
-                        else { polskaczesc = "wrist adduction"; zmiana = "a change is necessary"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "przywodzenia w nadgarstku"; zmiana = "należy przeprowadzić zmianę"; }
+                        else { nazwaRuchu = "wrist adduction"; zmiana = "a change is necessary"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ6); string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ6), nazwaRuchu, 10, zmiana);
                     }
 
                     if (upperLimbQ6 > 10 & upperLimbQ6 < 20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist abduction"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist abduction"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = upperLimbQ6; string surowaCzesc = polskaczesc; int keepGoing = 0; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ6, nazwaRuchu, 0, zmiana);
                     }
                     if (upperLimbQ6 >= 20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "odwodzenia w nadgarstku"; zmiana = "konieczne są zmiany"; }
-                        else { polskaczesc = "wrist abduction"; zmiana = "changes are necesary"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "odwodzenia w nadgarstku"; zmiana = "konieczne są zmiany"; }
+                        else { nazwaRuchu = "wrist abduction"; zmiana = "changes are necesary"; }
 
-                        double upperLimbValue = upperLimbQ6; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ6, nazwaRuchu, 10, zmiana);
                     }
 
                     if (upperLimbQ7 > -40 & upperLimbQ7 < -20)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "prostowania w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist extension"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "prostowania w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist extension"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ7); string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ7), nazwaRuchu, 10, zmiana);
                     }
                     if (upperLimbQ7 <= -40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "prostowania w nadgarstku"; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = "wrist extensiotion"; zmiana = "a change is necessary"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "prostowania w nadgarstku"; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = "wrist extensiotion"; zmiana = "a change is necessary"; }
 
-                        double upperLimbValue = Math.Abs(upperLimbQ7); string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(Math.Abs(upperLimbQ7), nazwaRuchu, 20, zmiana);
                     }
 
                     // In this band wrist flexion is reported only from above 30. Values 10 < Q7 <=
                     // 30 can open the gate but add no fragment.
                     if (upperLimbQ7 > 30 & upperLimbQ7 < 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania w nadgarstku"; zmiana = "zaleca się zmianę"; }
-                        else { polskaczesc = "wrist flexion"; zmiana = "there are recomended changes"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania w nadgarstku"; zmiana = "zaleca się zmianę"; }
+                        else { nazwaRuchu = "wrist flexion"; zmiana = "there are recomended changes"; }
 
-                        double upperLimbValue = upperLimbQ7; string surowaCzesc = polskaczesc; int keepGoing = 10; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ7, nazwaRuchu, 10, zmiana);
                     }
                     if (upperLimbQ7 >= 40)
                     {
-                        string polskaczesc = ""; string zmiana = "";
-                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { polskaczesc = "zginania w nadgarstku"; zmiana = "konieczna jest zmiana"; }
-                        else { polskaczesc = "wrist flexition"; zmiana = "changes are necesasry"; }
+                        string nazwaRuchu = ""; string zmiana = "";
+                        if (CPlikIntegron.mJezyk == JEZYK.Polski) { nazwaRuchu = "zginania w nadgarstku"; zmiana = "konieczna jest zmiana"; }
+                        else { nazwaRuchu = "wrist flexition"; zmiana = "changes are necesasry"; }
 
-                        double upperLimbValue = upperLimbQ7; string surowaCzesc = polskaczesc; int keepGoing = 20; string dodaj = zmiana;
-                        arecomendation += DoRekomend(upperLimbValue, surowaCzesc, keepGoing, dodaj);
+                        arecomendation += DoRekomend(upperLimbQ7, nazwaRuchu, 20, zmiana);
                     }
                     // The force note is appended after the angle fragments whenever the gate
                     // opened. There is no body-part condition here, unlike the back case.
