@@ -75,9 +75,9 @@ namespace Intergon.Tests
             Task w = s.mCzynnosci[0];
             Assert.Equal(new[] { 30d, 45d, 15d, 12.5 }, new[] { w.Katy.GornaQ1L, w.Katy.GornaQ1P, w.Katy.SzyjaQ1, s.mCzynnosci[1].Katy.GornaQ1L });
             // "Nie" marks an unsupported upper limb as 2; "Tak" marks back support and four limbs as 2.
-            Assert.Equal(new[] { 2, 2, 2 }, new[] { (int)w.Katy.PodparcieGornaLewa, (int)w.Katy.PodparciePlecy, (int)w.Katy.CzteryKonczyny });
+            Assert.Equal(new[] { 2, 2, 2 }, new[] { w.Katy.PodparcieGornaLewa, w.Katy.PodparciePlecy, w.Katy.CzteryKonczyny });
             Assert.Equal(50, w.Sily.SciskRekiL);
-            Assert.Equal(2, (int)w.Sily.PchanieCialem);
+            Assert.Equal(2, w.Sily.PchanieCialem);
             Assert.Equal(0, s.mCzynnosci[1].Sily.SciskRekiL);
 
             Operacja montaz = Assert.Single(s.mOperacjePodstawowe);

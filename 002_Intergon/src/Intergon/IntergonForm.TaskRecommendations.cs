@@ -71,26 +71,26 @@ namespace Intergon
                         {
 
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
                             else
-                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
+                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
 
                         }
                         else
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
                             else
-                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
+                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
 
                         }
                     }
                     else if (timebefore < ccc.mCzasTrwaniaBezPowtorzen && timebefore > 60.0 * 60.0 * 2.0)
                     {
                         if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
+                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
                         else
-                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
+                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
                     }
 
                     break;
@@ -125,26 +125,26 @@ namespace Intergon
                         {
 
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
                             else
-                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
+                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
 
                         }
                         else
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
                             else
-                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
+                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
 
                         }
                     }
                     else if (timebefore < ccc.mCzasTrwaniaBezPowtorzen && timebefore > 60.0 * 60.0 * 2.0)
                     {
                         if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
+                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
                         else
-                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
+                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
                     }
                     break;
 
@@ -202,21 +202,21 @@ namespace Intergon
                         if (ccc.mCzynnosc.tRF <= 0.15f)
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\nCzas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż " + $"{SekundyToString((float)timebefore)}" + "" + " Zatem, należy przeprowadzić zmiany które doprowadzą do obniżenia obciążenia jednostkowego oraz skrócą czas trwania czynności.";
+                                rekomendacja += "\nCzas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż " + $"{SekundyToString((float)timebefore)}" + "" + " Zatem, należy przeprowadzić zmiany które doprowadzą do obniżenia obciążenia jednostkowego oraz skrócą czas trwania czynności.";
                             else
-                                rekomendacja += "\nThe duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{SekundyToString((float)timebefore)}" + "" + " Therefore, changes should be made that will lead to a reduction in the unit load and shorten the duration of the task.";
+                                rekomendacja += "\nThe duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{SekundyToString((float)timebefore)}" + "" + " Therefore, changes should be made that will lead to a reduction in the unit load and shorten the duration of the task.";
                         }
                         aspektDolegliwosci = "Srednie";
                         if (ccc.mCzynnosc.tRF > 0.15f & ccc.mCzynnosc.tRF < 0.35f)
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
                             {
-                                rekomendacja += "\nCzas trwania tej czynność, o obciązeniu jednostkowym" + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + ". Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż " + $"{SekundyToString((float)timebefore)}" + ". Ponadto obciążenie jest na stosunkowo wysokim poziomie. Zatem, należy przeprowadzić zmiany które doprowadzą do obniżenia obciążenia jednostkowego oraz skrócą czas trwania czynności.";
+                                rekomendacja += "\nCzas trwania tej czynność, o obciązeniu jednostkowym" + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + ". Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż " + $"{SekundyToString((float)timebefore)}" + ". Ponadto obciążenie jest na stosunkowo wysokim poziomie. Zatem, należy przeprowadzić zmiany które doprowadzą do obniżenia obciążenia jednostkowego oraz skrócą czas trwania czynności.";
                                 rekomendacja += "Zalecane jest zmniejszenie wartości wywieranej siły lub zmianę pozycji ciała (wartości kątów). ";
                             }
                             else
                             {
-                                rekomendacja += "\nThe duration of this task, with a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + ". This load should not be maintained for longer than " + $"{SekundyToString((float)timebefore)}" + ". In addition, the load is at a relatively high level. Therefore, changes should be made that will lead to a reduction in the unit load and shorten the duration of the task. ";
+                                rekomendacja += "\nThe duration of this task, with a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + ". This load should not be maintained for longer than " + $"{SekundyToString((float)timebefore)}" + ". In addition, the load is at a relatively high level. Therefore, changes should be made that will lead to a reduction in the unit load and shorten the duration of the task. ";
                                 rekomendacja += " It is recommended to reduce the amount of force exerted or change the position of the body (angle values). ";
                             }
                         }
@@ -226,12 +226,12 @@ namespace Intergon
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
                             {
-                                rekomendacja += "\nCzas trwania tej czynność, o obciązeniu jednostkowym" + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + ". Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż " + $"{SekundyToString((float)timebefore)}" + ". Ponadto obciążenie jest na bardzo wysokim poziomie. Zatem, należy przeprowadzić zmiany które doprowadzą do obniżenia obciążenia jednostkowego oraz skrócą czas trwania czynności.";
+                                rekomendacja += "\nCzas trwania tej czynność, o obciązeniu jednostkowym" + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + ". Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż " + $"{SekundyToString((float)timebefore)}" + ". Ponadto obciążenie jest na bardzo wysokim poziomie. Zatem, należy przeprowadzić zmiany które doprowadzą do obniżenia obciążenia jednostkowego oraz skrócą czas trwania czynności.";
                                 rekomendacja += " W przypadku tej czynności konieczne jest przeprowadzenie zmian poprzez zmniejszenie wartości wywieranej siły oraz zmianę pozycji ciała (wartości kątów).";
                             }
                             else
                             {
-                                rekomendacja += "\nThe duration of this task, with a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + ". This load should not be maintained for longer than " + $"{SekundyToString((float)timebefore)}" + ". In addition, the load is at a very high level. Therefore, changes should be made that will lead to a reduction in the unit load and shorten the duration of the task. ";
+                                rekomendacja += "\nThe duration of this task, with a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + ". This load should not be maintained for longer than " + $"{SekundyToString((float)timebefore)}" + ". In addition, the load is at a very high level. Therefore, changes should be made that will lead to a reduction in the unit load and shorten the duration of the task. ";
                                 rekomendacja += "In the case of this task, it is necessary to make changes by reducing the value of the force exerted and changing the position of the body (angle values).";
                             }
                         }
@@ -272,25 +272,25 @@ namespace Intergon
                         {
 
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
                             else
-                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
+                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
 
                         }
                         else
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
                             else
-                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
+                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
                         }
                     }
                     else if (timebefore < ccc.mCzasTrwaniaBezPowtorzen && timebefore > 60.0 * 60.0 * 2.0)
                     {
                         if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
+                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
                         else
-                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
+                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
                     }
                     break;
 
@@ -308,7 +308,7 @@ namespace Intergon
 
                     // The division is done in float because the numerator is cast first. A zero
                     // repeat product therefore yields infinity or NaN instead of throwing.
-                    float czas_w_pracy = ((float)ccc.mCzasTrwaniaBezPowtorzen / ilosc_pow_lacznie);
+                    float czas_w_pracy = (ccc.mCzasTrwaniaBezPowtorzen / ilosc_pow_lacznie);
                     // This uses the right-side Q1, Q2, Q7 and Q6 angles, in the same argument
                     // order as the left limb.
                     rekomendacja += TaskUpperLimb(
@@ -328,25 +328,25 @@ namespace Intergon
                         {
 
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Ze względu na to, że czas czynności przekracza czas dopuszczalny w niewielkim stopniu można rozważyć przeprowadzenie zmian, które doprowadzą do skrócenia czasu trwania tej czynności. Jednakże, takie zmiany nie są bezwzględnie wymagane.";
                             else
-                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
+                                rekomendacja += "\n& The duration of this activity, at a unit load of " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " The load at this level should not be maintained longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Since the task time exceeds the allowable time only by a small degree, it is advisable to consider changes that will lead to a shorter duration of this task. However, such changes are not absolutely required.";
 
                         }
                         else
                         {
                             if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
+                                rekomendacja += "\n& Czas trwania tej czynność, o obciążeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzymywane dłużej niż " + $"{TylkoMinutyToString((float)timebefore)}" + " Zatem, należy przeprowadzić zmiany, które doprowadzą do skrócenia czasu trwania tej czynności.";
                             else
-                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
+                                rekomendacja += "\n& The duration of this task, with the unit load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than " + $"{TylkoMinutyToString((float)timebefore)}" + " Therefore, changes should be made that will lead to a reduction in duration of this task.";
                         }
                     }
                     else if (timebefore < ccc.mCzasTrwaniaBezPowtorzen && timebefore > 60.0 * 60.0 * 2.0)
                     {
                         if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
+                            rekomendacja += "\n$ Czas trwania tej czynność, o obciązeniu jednostkowym " + $"{ccc.mCzynnosc.tRF:0.###}" + ", wynosi " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " Obciążenie na takim poziomie nie powinno być utrzynmywane dłużej niż 2 godziny. Zatem, należy przeprowadzić zmiany które doprowadzą do skrócenia czasu trwania czynności.";
                         else
-                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString((float)ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
+                            rekomendacja += "\n& The duration of this task, with the load " + $"{ccc.mCzynnosc.tRF:0.###}" + ", is " + $"{SekundyToString(ccc.mCzasTrwaniaBezPowtorzen)}" + " This load should not be maintained for longer than 2 hours. Therefore, changes should be made that will lead to a reduction in the duration of the task.";
                     }
                     break;
 

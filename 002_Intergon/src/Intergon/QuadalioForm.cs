@@ -387,7 +387,7 @@ namespace Intergon
             }
 
             DanePracownika mDanePracownika = CPlikIntegron.Singleton().mDanePracownika;
-            appendResults.age = (float)mDanePracownika.Wiek;
+            appendResults.age = mDanePracownika.Wiek;
             int mPlec = mDanePracownika.Plec;
             if (mPlec == (int)PLEC.KOBIETA)
                 appendResults.gender = "kobieta";

@@ -1171,7 +1171,7 @@ namespace Intergon
                     double TS = Math.Sqrt(0.25 * (PKL * PKL + PDL * PDL + PK * PK + PD * PD + PRD * PRD + PRDL * PRDL));
                     double TSP = pM1 * 5000;
                     double TSL = 15 * (0.3 * cos(p7_1) + 5.0 * sin(0.5 * p6_1) + 2.0 * sin(0.5 * p6_2) + 5) * (5.0 + 0.09 * TS);
-                    WORD4 = (double)(TSL / TSP) + Sily.NaciskKonczynyDolnejL / MaxNaciskKonczynyDolnejL + RF_podparcie_mikuzD;
+                    WORD4 = TSL / TSP + Sily.NaciskKonczynyDolnejL / MaxNaciskKonczynyDolnejL + RF_podparcie_mikuzD;
                 }
                 return WORD4;
             }
@@ -1213,7 +1213,7 @@ namespace Intergon
                     double TSP = pM1 * 5000;
                     double TSL = 15 * (0.3 * cos(p7_1) + 5.0 * sin(0.5 * p6_1) + 2.0 * sin(0.5 * p6_2) + 5) * (5.0 + 0.09 * TS);
 
-                    WORD4 = (double)(TSL / TSP) + Sily.NaciskKonczynyDolnejP / MaxNaciskKonczynyDolnejP + RF_podparcie_mikuzD;
+                    WORD4 = TSL / TSP + Sily.NaciskKonczynyDolnejP / MaxNaciskKonczynyDolnejP + RF_podparcie_mikuzD;
                 }
                 return WORD4;
             }
