@@ -148,7 +148,7 @@ namespace Intergon.Tests
             Assert.Equal("40", Text("katGorna1L"));
             Assert.Same(f.Plik, CPlikIntegron.Singleton());
             Assert.Equal(60, f.Plik.mDanePracownika.Wiek);
-            Assert.Equal(2, f.Plik.mDanePracownika.Plec);
+            Assert.Equal((int)PLEC.MEZCZYZNA, f.Plik.mDanePracownika.Plec);
         }
 
         [Fact]
@@ -206,7 +206,7 @@ namespace Intergon.Tests
             double woman = Sel.MaxSciskL;
             Assert.Equal(string.Format("{0:0.#}", woman), Text("MaxSciskRekiL"));
             Tick("radioButtonMezczyznaSIly", true);
-            Assert.Equal(2, f.Plik.mDanePracownika.Plec);
+            Assert.Equal((int)PLEC.MEZCZYZNA, f.Plik.mDanePracownika.Plec);
             Assert.True(Sel.MaxSciskL > woman);
             Assert.Equal(string.Format("{0:0.##}", 90 / Sel.MaxSciskL), Text("RFSciskRekiL"));
             double young = Sel.MaxSciskL;

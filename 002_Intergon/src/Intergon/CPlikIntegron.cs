@@ -222,7 +222,7 @@ namespace Intergon
         {
             mLastFileName = "";
             mDanePracownika.Wiek = 25;
-            mDanePracownika.Plec = 1;
+            mDanePracownika.Plec = (int)PLEC.KOBIETA;
             textToQUEST = "";
 
             mShiftRisk.Clear();
@@ -1002,7 +1002,7 @@ namespace Intergon
                         data.Add("Płeć");
                         // Plec 1 is written as "kobieta", and any other value as "mężczyzna".
                         // NowyPlik defaults to 1.
-                        if (mDanePracownika.Plec == 1)
+                        if (mDanePracownika.Plec == (int)PLEC.KOBIETA)
                             data.Add("kobieta");
                         else
                             data.Add("mężczyzna");

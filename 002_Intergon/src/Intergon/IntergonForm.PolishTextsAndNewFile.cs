@@ -464,7 +464,7 @@ namespace Intergon
             // --  Dane pracownika
             // -------------------
 
-            if (mPlikIntegron.mDanePracownika.Plec == 1)
+            if (mPlikIntegron.mDanePracownika.Plec == (int)PLEC.KOBIETA)
             {
                 radioKobieta.Checked = true;
                 radioMezczyzna.Checked = false;

@@ -36,7 +36,7 @@ namespace Intergon
                 // 51.45 = 276.45, giving 9 * 276.45 ≈ 2488.
                 MaxGiecieGrzbietuDonia = 9.0f * (71.0f + 12.8f * Wiek - 0.24f * Wiek * Wiek + 0.0012f * Wiek * Wiek * Wiek);
                 MomGiecieW_góręNPalca = (float)30.0;
-                if (dp.Plec == 2)//M
+                if (dp.Plec == (int)PLEC.MEZCZYZNA)
                 {
                     MaxGiecieGrzbietuDonia = 8.0f * (180 + 20.0f * Wiek - 0.415f * Wiek * Wiek + 0.0023f * Wiek * Wiek * Wiek);
                     MomGiecieW_góręNPalca = (float)40.0;
@@ -175,7 +175,7 @@ namespace Intergon
                     Wiek = 35;
 
                 float MaxKompresja = 0;
-                if (dp.Plec == 1)//K
+                if (dp.Plec == (int)PLEC.KOBIETA)
                 {
                     // At age 35 this is 14.000001 * 276.45 ≈ 3870. If Plec is neither 1 nor 2,
                     // MaxKompresja stays 0 and the division below gives infinity, which clamps to
@@ -183,7 +183,7 @@ namespace Intergon
                     MaxKompresja = 14.000001f * (71.0f + 12.8f * Wiek - 0.24f * Wiek * Wiek + 0.0012f * Wiek * Wiek * Wiek);
 
                 }
-                else if (dp.Plec == 2)//M
+                else if (dp.Plec == (int)PLEC.MEZCZYZNA)
                 {
                     MaxKompresja = 14.000001f * (180 + 20.0f * Wiek - 0.415f * Wiek * Wiek + 0.0023f * Wiek * Wiek * Wiek);
                 }
@@ -378,11 +378,11 @@ namespace Intergon
             double pM1 = 0;
             DanePracownika dp = CPlikIntegron.Singleton().mDanePracownika;
             WiekQ = dp.Wiek;
-            if (dp.Plec == 1)//K
+            if (dp.Plec == (int)PLEC.KOBIETA)
             {
                 pM1 = 0.0027 * (71.0 + 12.8 * WiekQ - 0.24 * WiekQ * WiekQ + 0.0012 * WiekQ * WiekQ * WiekQ);
             }
-            else if (dp.Plec == 2)//M
+            else if (dp.Plec == (int)PLEC.MEZCZYZNA)
             {
                 pM1 = 0.0027 * (180 + 20 * WiekQ - 0.415 * WiekQ * WiekQ + 0.0023 * WiekQ * WiekQ * WiekQ);
             }
