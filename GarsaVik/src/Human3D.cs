@@ -297,9 +297,9 @@ namespace GarsaVik {
         return LoadModel("/3DS/Shouder_L_Arm2_L.3ds");
       }
       else {
-        Model3DGroup biodroModel = new Model3DGroup();
-        biodroModel.Children.Add(GetRamieModel());
-        return biodroModel;
+        Model3DGroup ramieModel = new Model3DGroup();
+        ramieModel.Children.Add(GetRamieModel());
+        return ramieModel;
       }
     }
     Model3DGroup GetRamieModelP () {
@@ -307,9 +307,9 @@ namespace GarsaVik {
         return LoadModel("/3DS/Shoulder_R_Arm2_R.3ds");
       }
       else {
-        Model3DGroup biodroModel = new Model3DGroup();
-        biodroModel.Children.Add(GetRamieModel());
-        return biodroModel;
+        Model3DGroup ramieModel = new Model3DGroup();
+        ramieModel.Children.Add(GetRamieModel());
+        return ramieModel;
       }
     }
     GeometryModel3D GetRamieModel () {
@@ -326,9 +326,9 @@ namespace GarsaVik {
         return LoadModel("/3DS/Elbow_L_Arm1.3ds");
       }
       else {
-        Model3DGroup biodroModel = new Model3DGroup();
-        biodroModel.Children.Add(GetPrzedRamieModel());
-        return biodroModel;
+        Model3DGroup przedRamieModel = new Model3DGroup();
+        przedRamieModel.Children.Add(GetPrzedRamieModel());
+        return przedRamieModel;
       }
     }
     Model3DGroup GetPrzedRamieModelP () {
@@ -336,9 +336,9 @@ namespace GarsaVik {
         return LoadModel("/3DS/Elbow_R_Arm1_R.3ds");
       }
       else {
-        Model3DGroup biodroModel = new Model3DGroup();
-        biodroModel.Children.Add(GetPrzedRamieModel());
-        return biodroModel;
+        Model3DGroup przedRamieModel = new Model3DGroup();
+        przedRamieModel.Children.Add(GetPrzedRamieModel());
+        return przedRamieModel;
       }
     }
     GeometryModel3D GetPrzedRamieModel () {
@@ -355,9 +355,9 @@ namespace GarsaVik {
         return LoadModel("/3DS/Knee_L_Foot_L.3ds");
       }
       else {
-        Model3DGroup biodroModel = new Model3DGroup();
-        biodroModel.Children.Add(GetKolanoModel());
-        return biodroModel;
+        Model3DGroup kolanoModel = new Model3DGroup();
+        kolanoModel.Children.Add(GetKolanoModel());
+        return kolanoModel;
       }
     }
     Model3DGroup GetKolanoModelP () {
@@ -365,9 +365,9 @@ namespace GarsaVik {
         return LoadModel("/3DS/Knee_R_Foot_R.3ds");
       }
       else {
-        Model3DGroup biodroModel = new Model3DGroup();
-        biodroModel.Children.Add(GetKolanoModel());
-        return biodroModel;
+        Model3DGroup kolanoModel = new Model3DGroup();
+        kolanoModel.Children.Add(GetKolanoModel());
+        return kolanoModel;
       }
     }
     GeometryModel3D GetKolanoModel () {

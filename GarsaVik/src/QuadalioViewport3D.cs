@@ -18,7 +18,7 @@ namespace GarsaVik
             this.Children.Add(new DefaultLights());
         }
 
-        Human3D testHuman = new Human3D();
+        Human3D mainHuman = new Human3D();
         Human3D human = new Human3D();
         Human3D humanFront = new Human3D();
         Human3D humanTop = new Human3D();
@@ -34,7 +34,7 @@ namespace GarsaVik
         public Model3DGroup GetContent()
         {
             Model3DGroup mainModel = new Model3DGroup();
-            mainModel.Children.Add(testHuman.GetHuman());
+            mainModel.Children.Add(mainHuman.GetHuman());
             mainModel.Children.Add(humanFront.GetHuman());
             mainModel.Children.Add(humanTop.GetHuman());
             mainModel.Children.Add(humanSide.GetHuman());
@@ -70,7 +70,7 @@ namespace GarsaVik
             Camera.Position = new Point3D(moveHumanX * 0.5, 6, moveHumanZ * 0.5); // inicjalne ustawienie kamery 
             Camera.LookDirection = new Vector3D(0, -1, 0);
             // This adds a rotation to the main figure each time the method is called.
-            testHuman.RotateHuman(-25, 0, 45); // one can modifiy existing human without copying
+            mainHuman.RotateHuman(-25, 0, 45); // one can modifiy existing human without copying
         }
 
         public void ShowKierowca()
@@ -101,13 +101,13 @@ namespace GarsaVik
         {
             // Whole-body rotation goes only to the main figure, so the copies keep their fixed
             // viewing angles.
-            testHuman.RotateHuman(x, y, z);
+            mainHuman.RotateHuman(x, y, z);
         }
 
         public void RotateLeftLeg(double biodro, double kolano)
         {
             // Joint rotations go to all four figures so every view shows the same pose.
-            testHuman.RotateLeftLeg(biodro, kolano);
+            mainHuman.RotateLeftLeg(biodro, kolano);
             humanFront.RotateLeftLeg(biodro, kolano);
             humanTop.RotateLeftLeg(biodro, kolano);
             humanSide.RotateLeftLeg(biodro, kolano);
@@ -115,7 +115,7 @@ namespace GarsaVik
 
         public void RotateRightLeg(double biodro, double kolano)
         {
-            testHuman.RotateRightLeg(biodro, kolano);
+            mainHuman.RotateRightLeg(biodro, kolano);
             humanFront.RotateRightLeg(biodro, kolano);
             humanTop.RotateRightLeg(biodro, kolano);
             humanSide.RotateRightLeg(biodro, kolano);
@@ -123,7 +123,7 @@ namespace GarsaVik
 
         public void RotatePlecy(double q1, double q2, double q3)
         {
-            testHuman.RotatePlecy(q1, q2, q3);
+            mainHuman.RotatePlecy(q1, q2, q3);
             humanFront.RotatePlecy(q1, q2, q3);
             humanTop.RotatePlecy(q1, q2, q3);
             humanSide.RotatePlecy(q1, q2, q3);
@@ -131,7 +131,7 @@ namespace GarsaVik
 
         public void RotateGlowa(double q1, double q2, double q3)
         {
-            testHuman.RotateGlowa(q1, q2, q3);
+            mainHuman.RotateGlowa(q1, q2, q3);
             humanFront.RotateGlowa(q1, q2, q3);
             humanTop.RotateGlowa(q1, q2, q3);
             humanSide.RotateGlowa(q1, q2, q3);
@@ -139,7 +139,7 @@ namespace GarsaVik
 
         public void RotateLeftHand(double q1, double q2, double q3, double q4, double q5, double q6, double q7)
         {
-            testHuman.RotateLeftHand(q1, q2, q3, q4, q5, q6, q7);
+            mainHuman.RotateLeftHand(q1, q2, q3, q4, q5, q6, q7);
             humanFront.RotateLeftHand(q1, q2, q3, q4, q5, q6, q7);
             humanTop.RotateLeftHand(q1, q2, q3, q4, q5, q6, q7);
             humanSide.RotateLeftHand(q1, q2, q3, q4, q5, q6, q7);
@@ -147,7 +147,7 @@ namespace GarsaVik
 
         public void RotateRightHand(double q1, double q2, double q3, double q4, double q5, double q6, double q7)
         {
-            testHuman.RotateRightHand(q1, q2, q3, q4, q5, q6, q7);
+            mainHuman.RotateRightHand(q1, q2, q3, q4, q5, q6, q7);
             humanFront.RotateRightHand(q1, q2, q3, q4, q5, q6, q7);
             humanTop.RotateRightHand(q1, q2, q3, q4, q5, q6, q7);
             humanSide.RotateRightHand(q1, q2, q3, q4, q5, q6, q7);

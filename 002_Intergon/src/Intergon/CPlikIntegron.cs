@@ -841,22 +841,22 @@ namespace Intergon
             // now add rows
             foreach (CzynnoscCzescCiala ozc in mShiftRisk.mCzynnosciCzescCiala)
             {
-                float f, ml;
+                float obciazenie, czas;
                 // The main operation's row is written only before its first activity. The load
                 // shown is the summed load divided by the operation's duration, as on the
                 // assessment tab, and it stays unscaled when that duration is 0.
                 if (ozc.mPierwszaCzynnoscOperacjiGlownej == true)
                 {
-                    f = ozc.mObciazenieOperacjiGlownej;
-                    ml = ozc.mCzasTrwaniaOperacjiGlownej;
+                    obciazenie = ozc.mObciazenieOperacjiGlownej;
+                    czas = ozc.mCzasTrwaniaOperacjiGlownej;
 
-                    if (ml > 0)
-                        f /= ml;
+                    if (czas > 0)
+                        obciazenie /= czas;
 
                     data.Clear();
                     data.Add(ozc.mOperacjaGlowna.Nazwa);
-                    data.Add(string.Format("{0:0.###}", f));
-                    data.Add(SekundyToString(ml));
+                    data.Add(string.Format("{0:0.###}", obciazenie));
+                    data.Add(SekundyToString(czas));
                     data.Add(" ");
                     data.Add(" ");
                     data.Add(" ");
@@ -869,19 +869,19 @@ namespace Intergon
 
                 if (ozc.mPierwszaCzynnoscOperacjiPodstawowej == true)
                 {
-                    ml = ozc.mOperacjaPodstawowaOperacjiGlownej.tLacznyCzasTrwania;
+                    czas = ozc.mOperacjaPodstawowaOperacjiGlownej.tLacznyCzasTrwania;
                     // As on the assessment tab, the average is tML of the operation within the
                     // main operation, 0 when it takes no time, and the time is one pass.
-                    f = 0;
-                    if (ml > 0)
-                        f = ozc.mOperacjaPodstawowaOperacjiGlownej.tML;
+                    obciazenie = 0;
+                    if (czas > 0)
+                        obciazenie = ozc.mOperacjaPodstawowaOperacjiGlownej.tML;
 
                     data.Clear();
                     data.Add(" ");
                     data.Add(" ");
                     data.Add(" ");
                     data.Add(ozc.mOperacjaPodstawowa.Nazwa);
-                    data.Add(string.Format("{0:0.###}", f));
+                    data.Add(string.Format("{0:0.###}", obciazenie));
                     data.Add(SekundyToString(ozc.mOperacjaPodstawowaOperacjiGlownej.tCzasTrwaniaBezPowtorzen));
                     data.Add(" ");
                     data.Add(" ");

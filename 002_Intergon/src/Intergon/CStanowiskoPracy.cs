@@ -750,7 +750,7 @@ namespace Intergon
                     
                     czynnoscCzescCiala.mOperacjaGlownaZintegrowana.czynnosciPosortowaneOpG = SortujCzynnosciOpG(czynnoscCzescCiala.mOperacjaGlownaZintegrowana.czynnosciPosortowaneOpG, czynnoscCzescCiala);
                     czynnoscCzescCiala.mOperacjaGlownaZintegrowana.Nazwa = czynnoscCzescCiala.mOperacjaGlowna.Nazwa;
-                    float tRF = 0f;
+                    float podobienstwo = 0f;
                     // These are the per-main-operation index inputs: the mean load (MLsr), the
                     // mean time per task (CTopg / N), and the occurrence counts of the two most
                     // frequent tasks. N is zero only if no task was counted, which would make the
@@ -774,12 +774,12 @@ namespace Intergon
 
                     // The similarity factor grows with how much of the operation the two most
                     // frequent tasks take up. For example, with 6 and 4 occurrences out of N = 10,
-                    // tRF = 1 + 0.5 × 10 / 10 = 1.5.
-                    tRF = 1f + 0.5f*(lop1g + lop2g) / N;                     
+                    // podobienstwo = 1 + 0.5 × 10 / 10 = 1.5.
+                    podobienstwo = 1f + 0.5f*(lop1g + lop2g) / N;                     
                     // When the denominator is zero the index is not updated, so TLop keeps its
                     // previous value, usually 0.
                     if (tempg != 0f)  
-                        czynnoscCzescCiala.mOperacjaGlownaZintegrowana.TLop = 0.021f * tRF * (23f + 12f * MLsr * ((MLsr + 0.05f) * (tempOpg + 30 * MLsr) * (tempOpg + 30 * MLsr) + 280f * MLsr * tempOpg + 200 * MLsr) / tempg); 
+                        czynnoscCzescCiala.mOperacjaGlownaZintegrowana.TLop = 0.021f * podobienstwo * (23f + 12f * MLsr * ((MLsr + 0.05f) * (tempOpg + 30 * MLsr) * (tempOpg + 30 * MLsr) + 280f * MLsr * tempOpg + 200 * MLsr) / tempg); 
                 }
             }
 
@@ -816,7 +816,7 @@ namespace Intergon
                     czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.NazwaGlownej = czynnoscCzescCiala.mOperacjaGlowna.Nazwa;
                     czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tML = czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tML;
 
-                    float tRF = 0f;
+                    float podobienstwo = 0f;
                     float MLsrOP = czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tMLPojedynczejOperacji / czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tCzasTrwaniaBezPowtorzen;
                     float CTOP = czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tCzasTrwaniaBezPowtorzen;
                     int NOP = czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tdLiczbaCzynnosciOperacji;                    
@@ -830,13 +830,13 @@ namespace Intergon
 
                     float tempOP = 0.0002f * tempOpOP * tempOpOP + 12.12f * MLsrOP * tempOpOP + MLsrOP;
                     
-                    tRF = 1f + 0.5f * (czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.lop1 + czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.lop2) / NOP;
+                    podobienstwo = 1f + 0.5f * (czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.lop1 + czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.lop2) / NOP;
                     
                     // A basic operation with only one task entry gets an index of 0 and keeps only
                     // its mean load.
                     if (NOP > 1)
                     {
-                        if (tempOP != 0f) czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.TLop = 0.021f * tRF * (23f + 12f * MLsrOP * ((MLsrOP + 0.05f) * (tempOpOP + 30 * MLsrOP) * (tempOpOP + 30 * MLsrOP) + 280f * MLsrOP * tempOpOP + 200 * MLsrOP) / tempOP);
+                        if (tempOP != 0f) czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.TLop = 0.021f * podobienstwo * (23f + 12f * MLsrOP * ((MLsrOP + 0.05f) * (tempOpOP + 30 * MLsrOP) * (tempOpOP + 30 * MLsrOP) + 280f * MLsrOP * tempOpOP + 200 * MLsrOP) / tempOP);
                         czynnoscCzescCiala.mOperacjaPodstawowaOperacjiGlownej.tML = MLsrOP;
                     }
                     else
@@ -862,8 +862,8 @@ namespace Intergon
             int LTL = 0;
             int LiczbaWykonanychCzynnosci = 0;
             int lop2 = 0, lop1 = 0;
-            float ensure = 0f;
-            float ensure2 = 0f;
+            float wskaznikPodobienstwa = 0f;
+            float mianownik = 0f;
             float Lop = 0f;
             float mediumCT = 0f;
 
@@ -898,23 +898,23 @@ namespace Intergon
 
             CT = CZ;
             LTL = LiczbaWykonanychCzynnosci;
-            // With no executed tasks, mediumCT and ensure stay 0. T then becomes ML / CT, which is
-            // NaN when CT is 0.
+            // With no executed tasks, mediumCT and wskaznikPodobienstwa stay 0. T then becomes
+            // ML / CT, which is NaN when CT is 0.
             if (LTL > 0)
             {
                 mediumCT = CT / LTL;
-                ensure = 1f + 0.5f * (lop1 + lop2) / LTL;
+                wskaznikPodobienstwa = 1f + 0.5f * (lop1 + lop2) / LTL;
             }
             
             // Workday exposure index. T is the time-weighted mean unit load and mediumCT is the
             // mean seconds per task. For example, ML = 120 over CT = 400 s gives T = 0.3. When
             // exactly one task is executed, the index equals T.
             T = ML / CT;
-            ensure2 = 0.0002f*mediumCT*mediumCT + 12.12f*T*mediumCT + T;
-            if (ensure2 != 0f)
+            mianownik = 0.0002f*mediumCT*mediumCT + 12.12f*T*mediumCT + T;
+            if (mianownik != 0f)
             {
                 if (LTL == 1) Lop = T;
-                else Lop = 0.021f * ensure * (23f + 12f * T * ((T + 0.05f) * (mediumCT + 30 * T) * (mediumCT + 30 * T) + 280f * T * mediumCT + 200 * T) / ensure2);
+                else Lop = 0.021f * wskaznikPodobienstwa * (23f + 12f * T * ((T + 0.05f) * (mediumCT + 30 * T) * (mediumCT + 30 * T) + 280f * T * mediumCT + 200 * T) / mianownik);
             }
 
 
@@ -925,7 +925,7 @@ namespace Intergon
             IntergonForm.workTimeF = CT;
             IntergonForm.numberOfTasksF = LTL;
             IntergonForm.variabilityF = mediumCT;
-            IntergonForm.similarityF = ensure;
+            IntergonForm.similarityF = wskaznikPodobienstwa;
 
             tOcenaInformacjeNaEkranie.Clear();
             tOcenaRekomendacje.Clear();
@@ -962,7 +962,7 @@ namespace Intergon
                     // itself is computed for one set.
                     tOcenaInformacjeNaEkranie.Add("Wskaźnik obciążenia: <b>" + String.Format("{0:0.##}</b>", Lop) + ";  Obciążenie średnie: <b>" + String.Format("{0:0.###}</b>", T) +
                                                     ";  Czas pracy: <b>" + SekundyToString(CT*LiczbaZestawuOperacji) + "</b>;  Średnio na jedną czynność przypada <b>" + SekundyToString(mediumCT) + "</b>;  Wykonano <b>" + String.Format("{0:0.###}</b>",LTL*LiczbaZestawuOperacji) +
-                                                    " czynności o wskaźniku podobieństwa <b>" + String.Format("{0:0.##}</b>", ensure) + ". Ryzyko: " + strefa + "."
+                                                    " czynności o wskaźniku podobieństwa <b>" + String.Format("{0:0.##}</b>", wskaznikPodobienstwa) + ". Ryzyko: " + strefa + "."
                                                     );
                     tOcenaInformacjeNaEkranie.Add(".................................................................................................................................................................   ");
                 }
@@ -971,7 +971,7 @@ namespace Intergon
                     tOcenaInformacjeNaEkranie.Add(".................................................................................................................................................................   ");
                     tOcenaInformacjeNaEkranie.Add("Exposure Index: <b>" + String.Format("{0:0.##}</b>", Lop) + ";  Average load: <b>" + String.Format("{0:0.###}</b>", T) +
                                     ";  Time of work: <b>" + SekundyToString(CT*LiczbaZestawuOperacji) + "</b>;  Average time of task <b>" + SekundyToString(mediumCT) + "</b>;  There were <b>" + String.Format("{0:0.###}</b>",LTL*LiczbaZestawuOperacji) +
-                                    " tasks with Similarity Index <b>" + String.Format("{0:0.##}</b>", ensure) + ". Risk: " + strefa + "."
+                                    " tasks with Similarity Index <b>" + String.Format("{0:0.##}</b>", wskaznikPodobienstwa) + ". Risk: " + strefa + "."
                                     );
                     tOcenaInformacjeNaEkranie.Add(".................................................................................................................................................................   ");
                 }
@@ -1528,7 +1528,7 @@ namespace Intergon
 
                 // A similarity factor above 1.25 means the two most frequent tasks dominate the
                 // task count, which triggers the variety advice.
-                if (LTL > 0 && ensure > 1.25f)
+                if (LTL > 0 && wskaznikPodobienstwa > 1.25f)
                 {
                     if (CPlikIntegron.mJezyk == JEZYK.Polski) tOcenaRekomendacje.Add("\n \nNależy zwrócić uwagę na duże podobieństwo najczęściej występujących czynności pracy. ");
                     else tOcenaRekomendacje.Add("\n \n Attention should be paid to the great similarity of the most common work tasks. ");
@@ -1824,26 +1824,26 @@ namespace Intergon
         /// </summary>
         private string OpisPolaczonychCzynnosci(int numerCzynnosci, List<Task> czynnosciPosortowane)
         {
-            string srednio = "";
+            string opis = "";
             if (czynnosciPosortowane[numerCzynnosci].tLiczbaPolaczonychCzynnosci > 1f)
             {
                 if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                    srednio = String.Format(" ({0} połączone czynności)", czynnosciPosortowane[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
-                else srednio = String.Format(" ({0} combined tasks)", czynnosciPosortowane[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
+                    opis = String.Format(" ({0} połączone czynności)", czynnosciPosortowane[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
+                else opis = String.Format(" ({0} combined tasks)", czynnosciPosortowane[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
             }
-            return srednio;
+            return opis;
         }
 
         private string OpisPolaczonychCzynnosciRF(int numerCzynnosci, List<Task> czynnosciPosortowaneRF)
         {
-            string srednio = "";
+            string opis = "";
             if (czynnosciPosortowaneRF[numerCzynnosci].tLiczbaPolaczonychCzynnosci > 1f)
             {
                 if (CPlikIntegron.mJezyk == JEZYK.Polski)
-                    srednio = String.Format(" ({0} połączone czynności)", czynnosciPosortowaneRF[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
-                else srednio = String.Format(" ({0} combined tasks)", czynnosciPosortowaneRF[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
+                    opis = String.Format(" ({0} połączone czynności)", czynnosciPosortowaneRF[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
+                else opis = String.Format(" ({0} combined tasks)", czynnosciPosortowaneRF[numerCzynnosci].tLiczbaPolaczonychCzynnosci);
             }
-            return srednio;
+            return opis;
         }
    
         private void DodajOperacjeGlownaML(int opId, string  letter, List<Operacja> operacjeGlownePosortowaneML)

@@ -216,7 +216,7 @@ namespace Intergon
             // After sorting, the first two entries supply lop1 and lop2, which are the two
             // occurrence counts fed into SPop below. With fewer than two entries, the
             // corresponding field keeps the 0 it was cleared to above.
-            SortowanieOp sortOp = new SortowanieOp { op = op }; op.czynnosciPosortowaneOp = cksprawdzenieOp(op.czynnosciPosortowaneOp, ref sortOp);
+            SortowanieOp sortOp = new SortowanieOp { op = op }; op.czynnosciPosortowaneOp = SortujCzynnosciOp(op.czynnosciPosortowaneOp, ref sortOp);
             if (op.czynnosciPosortowaneOp.Count > 0)
                 op.lop1 = op.czynnosciPosortowaneOp[0].tLiczbaWystapienOp;
             if (op.czynnosciPosortowaneOp.Count > 1)

@@ -46,7 +46,7 @@ namespace Intergon
             }
             // `log1` and `log2` take the two entries first in this order, or stay 0 when fewer
             // exist.
-            SortowanieOg sortOg = new SortowanieOg { og = og }; og.czynnosciPosortowaneOg = cksprawdzenie(og.czynnosciPosortowaneOg, ref sortOg);
+            SortowanieOg sortOg = new SortowanieOg { og = og }; og.czynnosciPosortowaneOg = SortujCzynnosciOg(og.czynnosciPosortowaneOg, ref sortOg);
             if (og.czynnosciPosortowaneOg.Count > 0)
                 og.log1 = og.czynnosciPosortowaneOg[0].tLiczbaWystapienOg;
             if (og.czynnosciPosortowaneOg.Count > 1)

@@ -447,7 +447,7 @@ namespace Intergon
         /// (quadratic time). It empties the caller's list. The result is stored in c.og and also
         /// returned. Empty input gives an empty list.
         /// </summary>
-        private static List<Task> cksprawdzenie(List<Task> czynnosci, ref SortowanieOg c)
+        private static List<Task> SortujCzynnosciOg(List<Task> czynnosci, ref SortowanieOg c)
         {
 
             c.og.czynnosciPosortowaneOg = new List<Task>();
@@ -491,9 +491,9 @@ namespace Intergon
             return c.og.czynnosciPosortowaneOg;
         }
         /// <summary>
-        /// Same ordering as cksprawdzenie, but keyed on tLiczbaWystapienOp and stored in c.op.
+        /// Same ordering as SortujCzynnosciOg, but keyed on tLiczbaWystapienOp and stored in c.op.
         /// </summary>
-        private static List<Task> cksprawdzenieOp(List<Task> czynnosci, ref SortowanieOp c)
+        private static List<Task> SortujCzynnosciOp(List<Task> czynnosci, ref SortowanieOp c)
         {
 
             c.op.czynnosciPosortowaneOp = new List<Task>();

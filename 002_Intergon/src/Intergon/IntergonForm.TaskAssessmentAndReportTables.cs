@@ -757,7 +757,7 @@ namespace Intergon
 
                     if (rozwinietaPodstawowa == true)
                     {
-                        float WskaznikOB = czynnosc.mCzynnosc.tRF;
+                        float obciazenieJednostkowe = czynnosc.mCzynnosc.tRF;
                         String StrWskaznik = String.Format("{0:0.###}", czynnosc.mCzynnosc.tRF);
                         String CzasBezPowt = SekundyToString(czynnosc.mCzasTrwaniaBezPowtorzen);
                         // This overwrites the previous line; only the unit duration ends up in
@@ -785,19 +785,19 @@ namespace Intergon
                         index++;
                         // Activity bands on tRF: above 0.35 is orange, below 0.15 is green, and
                         // 0.15 to 0.35 inclusive is yellow. For example, 0.2 is yellow.
-                        if (WskaznikOB > 0.35)
+                        if (obciazenieJednostkowe > 0.35)
                         {
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[8].Style.BackColor = Color.Orange;
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[9].Style.BackColor = Color.Orange;
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[10].Style.BackColor = Color.Orange;
                         }
-                        else if (WskaznikOB < 0.15)
+                        else if (obciazenieJednostkowe < 0.15)
                         {
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[8].Style.BackColor = Color.LightGreen;
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[9].Style.BackColor = Color.LightGreen;
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[10].Style.BackColor = Color.LightGreen;
                         }
-                        else if (WskaznikOB >= 0.15 && WskaznikOB <= 0.35)
+                        else if (obciazenieJednostkowe >= 0.15 && obciazenieJednostkowe <= 0.35)
                         {
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[8].Style.BackColor = Color.Yellow;
                             dataGridOcenaPojedynczeCzynnosci.Rows[index].Cells[9].Style.BackColor = Color.Yellow;

@@ -748,7 +748,7 @@ namespace Intergon
         void ComposeTableCzynnosc(IContainer container)
         {
             TextStyle headerStyle = TextStyle.Default.SemiBold();
-            string PaczkaRekomendacje = "";
+            string poprzedniaRekomendacja = "";
             container.Table(table =>
             {
                 table.ColumnsDefinition(columns =>
@@ -791,13 +791,13 @@ namespace Intergon
                     // When a task has the same recommendation text as the row above, "as above" is
                     // printed instead of repeating it. The comparison is with the immediately
                     // preceding row only. Those repeat rows are not coloured by zone.
-                    if (PaczkaRekomendacje != item.Rekomendacje) table.Cell().Element(KomorkaCzynnosci).AlignLeft().AlignMiddle().Text($"{item.Rekomendacje ?? ""}").Medium().FontSize(10).LineHeight(1f).Style(textStyleBackground);
+                    if (poprzedniaRekomendacja != item.Rekomendacje) table.Cell().Element(KomorkaCzynnosci).AlignLeft().AlignMiddle().Text($"{item.Rekomendacje ?? ""}").Medium().FontSize(10).LineHeight(1f).Style(textStyleBackground);
                     else
                     {
                         if (CPlikIntegron.mJezyk == JEZYK.Polski) table.Cell().Element(KomorkaCzynnosci).AlignCenter().AlignMiddle().Text($"jak powy\u017cej").Italic().FontSize(10).LineHeight(1f).Medium();
                         else table.Cell().Element(KomorkaCzynnosci).AlignCenter().AlignMiddle().Text($"as above").Italic().FontSize(10).LineHeight(1f).Medium();
                     }
-                    PaczkaRekomendacje = item.Rekomendacje;
+                    poprzedniaRekomendacja = item.Rekomendacje;
                 }
             });
         }

@@ -205,14 +205,14 @@ namespace Intergon
 
         private void IntergonForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            FormCzyZapisac powitalne = new FormCzyZapisac();
+            FormCzyZapisac czyZapisac = new FormCzyZapisac();
             if (CPlikIntegron.mJezyk == JEZYK.Angielski)
             {
-                powitalne.English();
+                czyZapisac.English();
             }
             // Cancel keeps the form open, and OK or Yes saves before closing. Any other result
             // closes without saving.
-            DialogResult result = powitalne.ShowDialog();
+            DialogResult result = czyZapisac.ShowDialog();
             if (result == DialogResult.Cancel)
             {
                 e.Cancel = true;
@@ -894,11 +894,11 @@ namespace Intergon
 
         private void DodajNowaCzynnoscUSP_Click(object sender, EventArgs e)
         {
-            FormNazwaCzynnosci powitalne = new FormNazwaCzynnosci();
-            if (CPlikIntegron.mJezyk == JEZYK.Angielski) powitalne.Text = "Enter the name of the new task";
-            if (powitalne.ShowDialog(this) == DialogResult.OK)
+            FormNazwaCzynnosci dialogNazwy = new FormNazwaCzynnosci();
+            if (CPlikIntegron.mJezyk == JEZYK.Angielski) dialogNazwy.Text = "Enter the name of the new task";
+            if (dialogNazwy.ShowDialog(this) == DialogResult.OK)
             {
-                String TheName = powitalne.nazwaCzynnosci.Text;
+                String TheName = dialogNazwy.nazwaCzynnosci.Text;
                 if (TheName.Length > 0)
                 {
                     dataGridViewCzynnosciUSP.Rows.Add(TheName);
@@ -917,7 +917,7 @@ namespace Intergon
             else
             {
             }
-            powitalne.Dispose(); //usuwamy formularz
+            dialogNazwy.Dispose(); //usuwamy formularz
         }
 
         private void KopiujCzynnoscUSP_Click(object sender, EventArgs e)

@@ -363,8 +363,8 @@ namespace Intergon
         }
         private double cos2(double kat)
         {
-            double sinA = cos(kat);
-            return sinA * sinA;
+            double cosA = cos(kat);
+            return cosA * cosA;
         }
 
         /// <summary>
@@ -690,10 +690,10 @@ namespace Intergon
             get
             {
                 double pT4g = MaxSciskL;
-                double CCjRight = CalculateBezCiezaruL();
+                double bezCiezaru = CalculateBezCiezaruL();
 
                 // CalculateBezCiezaruL returns 0 here, so the 0.3 term adds nothing.
-                double result = CCjRight * 0.3f + (Sily.SciskRekiL / MaxSciskL);
+                double result = bezCiezaru * 0.3f + (Sily.SciskRekiL / MaxSciskL);
                 if (result < 0)
                     result = 0;
                 return result;
@@ -704,9 +704,9 @@ namespace Intergon
         {
             get
             {
-                double CCjRight = CalculateBezCiezaru();
+                double bezCiezaru = CalculateBezCiezaru();
 
-                double result = CCjRight * 0.3f + (Sily.SciskRekiP / MaxSciskP);
+                double result = bezCiezaru * 0.3f + (Sily.SciskRekiP / MaxSciskP);
                 if (result < 0)
                     result = 0;
                 return result;
