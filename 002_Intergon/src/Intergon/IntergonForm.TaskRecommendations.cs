@@ -47,9 +47,7 @@ namespace Intergon
                     double timebefore = 360.0 * Math.Exp(0.35 / ccc.mCzynnosc.tRF);
                     rekomendacja = "";
 
-                    string nameare = "Neck";
-
-                    rekomendacja += TaskNeckBack(ccc.mCzynnosc.Katy.SzyjaQ1, ccc.mCzynnosc.Katy.SzyjaQ2, ccc.mCzynnosc.Katy.SzyjaQ3, ccc.mCzynnosc.tRF, nameare);
+                    rekomendacja += TaskNeckBack(ccc.mCzynnosc.Katy.SzyjaQ1, ccc.mCzynnosc.Katy.SzyjaQ2, ccc.mCzynnosc.Katy.SzyjaQ3, ccc.mCzynnosc.tRF, "Neck");
 
                     // The three duration branches use strict comparisons against 7200 s (2 hours).
                     // When timebefore equals exactly 7200 and the duration exceeds it, none of the
@@ -107,9 +105,7 @@ namespace Intergon
                     timebefore = 360.0 * Math.Exp(0.35 / ccc.mCzynnosc.tRF);
                     rekomendacja = "";
 
-                    string nameare1 = "Back";
-
-                    rekomendacja += TaskNeckBack(ccc.mCzynnosc.Katy.LedzwiowaQ1, ccc.mCzynnosc.Katy.LedzwiowaQ2, ccc.mCzynnosc.Katy.LedzwiowaQ3, ccc.mCzynnosc.tRF, nameare1);
+                    rekomendacja += TaskNeckBack(ccc.mCzynnosc.Katy.LedzwiowaQ1, ccc.mCzynnosc.Katy.LedzwiowaQ2, ccc.mCzynnosc.Katy.LedzwiowaQ3, ccc.mCzynnosc.tRF, "Back");
 
 
                     if (timebefore >= ccc.mCzasTrwaniaBezPowtorzen)

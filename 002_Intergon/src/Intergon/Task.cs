@@ -436,8 +436,7 @@ namespace Intergon
         public double CalculateMaxScisk(bool left)
         {
             double p20d = CalculateAgHand(left);
-            double res = p20d * FMhand(left);
-            return res;
+            return p20d * FMhand(left);
         }
 
         public double MaxSciskL
@@ -529,8 +528,7 @@ namespace Intergon
             }
 
             double B1Y = 0.8 * ((sin2(0.4 * p6_1 + 50.0) + 4.0) * (0.5 + sin(0.05 * p6_2 + 10.0) + sin(0.2 * p6_3 + 20.0)) * cos2(0.8 * (0.2 * p6_3 + 0.1 * p6_2 + 50.0)) + 1.0 + sin(0.5 * p6_4)) * ((cos(2.0 * (p6_5 + 40.0)) + 4.0) * (sin2(0.4 * p6_7 - 50.0) + 4.0) * (cos2(0.4 * p6_6) + 4.0)); //F_Y
-            double res = CCPchan * p20d * B1Y;
-            return res;
+            return CCPchan * p20d * B1Y;
         }
 
         public double MaxPchanieL
@@ -575,8 +573,7 @@ namespace Intergon
             }
 
             double B1Z = 0.8 * ((-sin2(0.4 * p6_1 + 50.0) + 4.0) * (0.5 + sin(0.05 * p6_2 + 10.0) + sin(0.2 * p6_3 + 20.0)) * cos2(0.8 * (0.2 * p6_3 + 0.1 * p6_2 + 50.0)) + 1.0 + 0.3 * sin(0.4 * p6_4)) * ((cos2(0.4 * p6_5) + 4.0) * (0.5 * cos2(0.6 * p6_7 + 10.0) + 4.0) * (0.3 * cos2(p6_6) + 4.0)); //F_Z
-            double res = CCPodn * p20d * B1Z;
-            return res;
+            return CCPodn * p20d * B1Z;
         }
 
         public double MaxPodnoszenieL
@@ -619,8 +616,7 @@ namespace Intergon
             // The posture part has factors (sin2 - 4) that are always negative. Their product with
             // the positive factors sets the sign of AZ.
             double AZ = 0.35 * ((sin2(0.4 * p6_1 + 50.0) + 4.0) * (0.5 + sin(0.05 * p6_2 + 10.0) + sin(0.2 * p6_3 + 20.0)) * cos2(0.8 * (0.2 * p6_3 + 0.1 * p6_2 + 50.0)) + 1.0 + 0.5 * cos(0.3 * p6_4)) * (0.1 * (sin(0.5 * p6_5) + 4.0) * (sin2(0.6 * p6_7) - 4.0) * (sin2(p6_6) - 4.0));
-            double res = p20d * AZ;
-            return res;
+            return p20d * AZ;
         }
 
         public double MaxNawracanieL
@@ -663,8 +659,7 @@ namespace Intergon
             // Like AZ but with an extra negation and a (sin - 4) factor. The signs of the factors
             // decide the sign of the capacity.
             double AW = 0.3 * ((sin2(0.4 * p6_1 + 50.0) + 4.0) * (0.5 + sin(0.05 * p6_2 + 10.0) + sin(0.2 * p6_3 + 20.0)) * cos2(0.8 * (0.2 * p6_3 + 0.1 * p6_2 + 50.0)) + 1.0 + 0.5 * cos(0.3 * p6_4)) * (-(0.1 * (sin(0.5 * p6_5) - 4.0 * 1) * (sin2(0.6 * p6_7) - 4.0) * (sin2(p6_6) - 4.0)));
-            double res = p20d * AW;
-            return res;
+            return p20d * AW;
         }
         public double MaxOdwracanieL
         {
@@ -1075,8 +1070,7 @@ namespace Intergon
         {
             get
             {
-                float NKKmaxL = (float)CalculateMaxNaciskKonczynyDolnej(true);
-                return NKKmaxL;
+                return (float)CalculateMaxNaciskKonczynyDolnej(true);
             }
         }
 
@@ -1084,8 +1078,7 @@ namespace Intergon
         {
             get
             {
-                float NKKmaxP = (float)CalculateMaxNaciskKonczynyDolnej(false);
-                return NKKmaxP;
+                return (float)CalculateMaxNaciskKonczynyDolnej(false);
             }
         }
 
