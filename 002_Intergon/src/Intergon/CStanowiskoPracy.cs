@@ -29,7 +29,7 @@ namespace Intergon
         /// </summary>
         public Task GetCzynnosc(string nazwa)
         {
-            foreach (Task var in mCzynnosci) if (var.Nazwa.CompareTo(nazwa) == 0) return var;
+            foreach (Task czynnoscZListy in mCzynnosci) if (czynnoscZListy.Nazwa.CompareTo(nazwa) == 0) return czynnoscZListy;
             return null;
         }
         /// <summary>
@@ -38,7 +38,7 @@ namespace Intergon
         /// </summary>
         public Operacja GetOperacjaPodstawowa(string nazwa)
         {
-            foreach (Operacja var in mOperacjePodstawowe) if (var.Nazwa.CompareTo(nazwa) == 0) return var;
+            foreach (Operacja operacjaZListy in mOperacjePodstawowe) if (operacjaZListy.Nazwa.CompareTo(nazwa) == 0) return operacjaZListy;
             return null;
         }
         /// <summary>
@@ -118,8 +118,8 @@ namespace Intergon
             // The 5% tolerance is relative to cz1 only, so the test is not symmetric. With cz1.tRF
             // = 0.40 and cz2.tRF = 0.43, the difference 0.03 is above 0.02, so cz2 starts a new
             // entry. With cz1.tRF = 0, any nonzero difference starts a new entry.
-            float var = Math.Abs(cz1.tRF - cz2.tRF);
-            if (var > 0.05 * cz1.tRF) return true;
+            float roznica = Math.Abs(cz1.tRF - cz2.tRF);
+            if (roznica > 0.05 * cz1.tRF) return true;
             else                   return false;
         }
         /// <summary>
@@ -735,12 +735,12 @@ namespace Intergon
                         czynnosc.tLiczbaWystapienOpG = czynnoscCzescCiala.mLiczbaPowtorzenOpP;
                         
                         bool nowyWpis = true;
-                        foreach(Task var in czynnoscCzescCiala.mOperacjaGlownaZintegrowana.czynnosciPosortowaneOpG)
+                        foreach(Task czynnoscZListy in czynnoscCzescCiala.mOperacjaGlownaZintegrowana.czynnosciPosortowaneOpG)
                         {
-                            if (var.Nazwa.CompareTo(czynnosc.Nazwa) == 0)
+                            if (czynnoscZListy.Nazwa.CompareTo(czynnosc.Nazwa) == 0)
                             {
                                 nowyWpis = false;
-                                var.tLiczbaWystapienOpG = var.tLiczbaWystapienOpG + czynnosc.tLiczbaWystapienOpG;
+                                czynnoscZListy.tLiczbaWystapienOpG = czynnoscZListy.tLiczbaWystapienOpG + czynnosc.tLiczbaWystapienOpG;
                             }
                         }
 
@@ -871,12 +871,12 @@ namespace Intergon
             List<Operacja> operacjePodstawowePosortowaneTL = new List<Operacja>();
             List<Operacja> operacjeGlownePosortowaneML = new List<Operacja>();
             List<Operacja> operacjeGlownePosortowaneTL = new List<Operacja>();
-            foreach (Operacja var in operacjePodstawowe) operacjePodstawowePosortowaneML.Add(var);
-            foreach (Operacja var in operacjePodstawowe) operacjePodstawowePosortowaneTL.Add(var);
+            foreach (Operacja operacjaZListy in operacjePodstawowe) operacjePodstawowePosortowaneML.Add(operacjaZListy);
+            foreach (Operacja operacjaZListy in operacjePodstawowe) operacjePodstawowePosortowaneTL.Add(operacjaZListy);
             operacjePodstawowePosortowaneML = SortujOperacjeML(operacjePodstawowePosortowaneML);
             operacjePodstawowePosortowaneTL = SortujOperacjeTL(operacjePodstawowePosortowaneTL);
-            foreach (Operacja var in operacje) operacjeGlownePosortowaneML.Add(var);
-            foreach (Operacja var in operacje) operacjeGlownePosortowaneTL.Add(var);
+            foreach (Operacja operacjaZListy in operacje) operacjeGlownePosortowaneML.Add(operacjaZListy);
+            foreach (Operacja operacjaZListy in operacje) operacjeGlownePosortowaneTL.Add(operacjaZListy);
             operacjeGlownePosortowaneTL = SortujOperacjeTL(operacjeGlownePosortowaneTL);
             operacjeGlownePosortowaneML = SortujOperacjeML(operacjeGlownePosortowaneML);
             if (czynnosciPosortowane.Count > 0) lop1 = czynnosciPosortowane[0].tLiczbaWystapien;
@@ -1627,13 +1627,13 @@ namespace Intergon
                 {
                     int maxo = czynnosci[0].tLiczbaWystapien; int ii = 0; int im = 0;
                     Task max = czynnosci[0];
-                    foreach (Task var in czynnosci)
+                    foreach (Task czynnoscZListy in czynnosci)
                     {
-                        if (var.tLiczbaWystapien > maxo)
+                        if (czynnoscZListy.tLiczbaWystapien > maxo)
                         {
                             im = ii;
-                            maxo = var.tLiczbaWystapien;
-                            max = var;
+                            maxo = czynnoscZListy.tLiczbaWystapien;
+                            max = czynnoscZListy;
                         }
                         ii++;
                     }
@@ -1661,13 +1661,13 @@ namespace Intergon
                 {
                     float maxo = czynnosci[0].tRF; int ii = 0; int im = 0;
                     Task max = czynnosci[0];
-                    foreach (Task var in czynnosci)
+                    foreach (Task czynnoscZListy in czynnosci)
                     {
-                        if (var.tRF > maxo)
+                        if (czynnoscZListy.tRF > maxo)
                         {
                             im = ii;
-                            maxo = var.tRF;
-                            max = var;
+                            maxo = czynnoscZListy.tRF;
+                            max = czynnoscZListy;
                         }
                         ii++;
                     }
@@ -1695,13 +1695,13 @@ namespace Intergon
                 {
                     float maxo = operacje[0].TLop; int ii = 0; int im = 0;
                     Operacja max = operacje[0];
-                    foreach (Operacja var in operacje)
+                    foreach (Operacja operacjaZListy in operacje)
                     {
-                        if (var.TLop > maxo)
+                        if (operacjaZListy.TLop > maxo)
                         {
                             im = ii;
-                            maxo = var.TLop;
-                            max = var;
+                            maxo = operacjaZListy.TLop;
+                            max = operacjaZListy;
                         }
                         ii++;
                     }
@@ -1729,13 +1729,13 @@ namespace Intergon
                 {
                     float maxo = operacje[0].tML; int ii = 0; int im = 0;
                     Operacja max = operacje[0];
-                    foreach (Operacja var in operacje)
+                    foreach (Operacja operacjaZListy in operacje)
                     {
-                        if (var.tML > maxo)
+                        if (operacjaZListy.tML > maxo)
                         {
                             im = ii;
-                            maxo = var.tML;
-                            max = var;
+                            maxo = operacjaZListy.tML;
+                            max = operacjaZListy;
                         }
                         ii++;
                     }
@@ -1765,13 +1765,13 @@ namespace Intergon
                 {
                     int maxo = czynnosci[0].tLiczbaWystapienOpG; int ii = 0; int im = 0;
                     Task max = czynnosci[0];
-                    foreach (Task var in czynnosci)
+                    foreach (Task czynnoscZListy in czynnosci)
                     {
-                        if (var.tLiczbaWystapienOpG > maxo)
+                        if (czynnoscZListy.tLiczbaWystapienOpG > maxo)
                         {
                             im = ii;
-                            maxo = var.tLiczbaWystapienOpG;
-                            max = var;
+                            maxo = czynnoscZListy.tLiczbaWystapienOpG;
+                            max = czynnoscZListy;
                         }
                         ii++;
                     }
@@ -1801,13 +1801,13 @@ namespace Intergon
                 {
                     int maxo = czynnosci[0].tLiczbaWystapienOp; int ii = 0; int im = 0;
                     Task max = czynnosci[0];
-                    foreach (Task var in czynnosci)
+                    foreach (Task czynnoscZListy in czynnosci)
                     {
-                        if (var.tLiczbaWystapienOp > maxo)
+                        if (czynnoscZListy.tLiczbaWystapienOp > maxo)
                         {
                             im = ii;
-                            maxo = var.tLiczbaWystapienOp;
-                            max = var;
+                            maxo = czynnoscZListy.tLiczbaWystapienOp;
+                            max = czynnoscZListy;
                         }
                         ii++;
                     }
@@ -2080,17 +2080,17 @@ namespace Intergon
             el = root.Element("Czynnosci");
             if (el != null)
             {                              
-                    foreach (XElement var in el.Elements()) mCzynnosci.Add(new Task(var));
+                    foreach (XElement czynnoscZListy in el.Elements()) mCzynnosci.Add(new Task(czynnoscZListy));
             }
             el = root.Element("OperacjePodstawowe");
             if (el != null)
             {
-                foreach (XElement var in el.Elements()) mOperacjePodstawowe.Add(new Operacja(var));
+                foreach (XElement czynnoscZListy in el.Elements()) mOperacjePodstawowe.Add(new Operacja(czynnoscZListy));
             }
             el = root.Element("OperacjeGlowne");
             if (el != null)
             {
-                foreach (XElement var in el.Elements()) mOperacjeGlowne.Add(new Operacja(var));
+                foreach (XElement czynnoscZListy in el.Elements()) mOperacjeGlowne.Add(new Operacja(czynnoscZListy));
             }
         }
 
@@ -2127,11 +2127,11 @@ namespace Intergon
         
         public void SelectCzynnosc(string nazwa)
         {
-            foreach (Task var in mCzynnosci)
+            foreach (Task czynnoscZListy in mCzynnosci)
             {
-                if (var.Nazwa.CompareTo(nazwa) == 0)
+                if (czynnoscZListy.Nazwa.CompareTo(nazwa) == 0)
                 {
-                    mSelectedCzynnosc = var;
+                    mSelectedCzynnosc = czynnoscZListy;
                     return;
                 }
             }
@@ -2382,15 +2382,15 @@ namespace Intergon
         /// </summary>
         public void AddElementOperacjiPodstawowej(string nazwaOperacji, string nazwaCzynnosci)
         {
-            foreach (Operacja var in mOperacjePodstawowe)
+            foreach (Operacja operacjaZListy in mOperacjePodstawowe)
             {
-                if (var.Nazwa.CompareTo(nazwaOperacji) == 0)
+                if (operacjaZListy.Nazwa.CompareTo(nazwaOperacji) == 0)
                 {
                     ElementOperacji elem = new ElementOperacji();
                     elem.CzasTrwania = 0f;
                     elem.LiczbaPowtorzen = 0;
                     elem.Nazwa = nazwaCzynnosci;
-                    var.Elementy.Add(elem);
+                    operacjaZListy.Elementy.Add(elem);
                     return;
                 }
             }
@@ -2398,15 +2398,15 @@ namespace Intergon
 
         public void AddElementOperacjiGlownej(string nazwaOperacji, string nazwaCzynnosci)
         {
-            foreach (Operacja var in mOperacjeGlowne)
+            foreach (Operacja operacjaZListy in mOperacjeGlowne)
             {
-                if (var.Nazwa.CompareTo(nazwaOperacji) == 0)
+                if (operacjaZListy.Nazwa.CompareTo(nazwaOperacji) == 0)
                 {
                     ElementOperacji elem = new ElementOperacji();
                     elem.CzasTrwania = 0f;
                     elem.LiczbaPowtorzen = 0;
                     elem.Nazwa = nazwaCzynnosci;
-                    var.Elementy.Add(elem);
+                    operacjaZListy.Elementy.Add(elem);
                     return;
                 }
             }
@@ -2445,15 +2445,15 @@ namespace Intergon
 
         public void SwapElementOperacjiPodstawowej(string nazwaOperacji, int c1, int c2)
         {
-            foreach (Operacja var in mOperacjePodstawowe)
+            foreach (Operacja operacjaZListy in mOperacjePodstawowe)
             {
-                if (var.Nazwa.CompareTo(nazwaOperacji) == 0)
+                if (operacjaZListy.Nazwa.CompareTo(nazwaOperacji) == 0)
                 {                    
-                    if (c1 >= var.Elementy.Count) return;
-                    if (c2 >= var.Elementy.Count) return;
-                    ElementOperacji elem = var.Elementy[c2];
-                    var.Elementy.Remove(elem);
-                    var.Elementy.Insert(c1, elem);
+                    if (c1 >= operacjaZListy.Elementy.Count) return;
+                    if (c2 >= operacjaZListy.Elementy.Count) return;
+                    ElementOperacji elem = operacjaZListy.Elementy[c2];
+                    operacjaZListy.Elementy.Remove(elem);
+                    operacjaZListy.Elementy.Insert(c1, elem);
                     return;
                 }
             }
@@ -2461,15 +2461,15 @@ namespace Intergon
         
         public void SwapElementOperacjiGlownej(string nazwaOperacji, int c1, int c2)
         {
-            foreach (Operacja var in mOperacjeGlowne)
+            foreach (Operacja operacjaZListy in mOperacjeGlowne)
             {
-                if (var.Nazwa.CompareTo(nazwaOperacji) == 0)
+                if (operacjaZListy.Nazwa.CompareTo(nazwaOperacji) == 0)
                 {
-                    if (c1 >= var.Elementy.Count) return;
-                    if (c2 >= var.Elementy.Count) return;
-                    ElementOperacji elem = var.Elementy[c2];
-                    var.Elementy.Remove(elem);
-                    var.Elementy.Insert(c1, elem);
+                    if (c1 >= operacjaZListy.Elementy.Count) return;
+                    if (c2 >= operacjaZListy.Elementy.Count) return;
+                    ElementOperacji elem = operacjaZListy.Elementy[c2];
+                    operacjaZListy.Elementy.Remove(elem);
+                    operacjaZListy.Elementy.Insert(c1, elem);
                     return;
                 }
             }
@@ -2478,11 +2478,11 @@ namespace Intergon
         private void RemoveElementOperacji(string nazwa, Operacja op)
         {
             List<ElementOperacji> temp = new List<ElementOperacji>();
-            foreach (ElementOperacji var in op.Elementy)
+            foreach (ElementOperacji operacjaZListy in op.Elementy)
             {
-                if (var.Nazwa.CompareTo(nazwa) == 0) temp.Add(var);
+                if (operacjaZListy.Nazwa.CompareTo(nazwa) == 0) temp.Add(operacjaZListy);
             }
-            foreach (ElementOperacji var in temp) op.Elementy.Remove(var);
+            foreach (ElementOperacji operacjaZListy in temp) op.Elementy.Remove(operacjaZListy);
         }
 
         /// <summary>
@@ -2495,9 +2495,9 @@ namespace Intergon
             if (index >= mCzynnosci.Count) return;
             string nazwa = mCzynnosci[index].Nazwa;
             mCzynnosci.RemoveAt(index);
-            foreach (Operacja var in mOperacjePodstawowe)
+            foreach (Operacja operacjaZListy in mOperacjePodstawowe)
             {
-                RemoveElementOperacji(nazwa, var);
+                RemoveElementOperacji(nazwa, operacjaZListy);
             }            
         }
 
@@ -2507,9 +2507,9 @@ namespace Intergon
             if (index >= mOperacjePodstawowe.Count) return;
             string nazwa = mOperacjePodstawowe[index].Nazwa;
             mOperacjePodstawowe.RemoveAt(index);
-            foreach (Operacja var in mOperacjeGlowne)
+            foreach (Operacja operacjaZListy in mOperacjeGlowne)
             {
-                RemoveElementOperacji(nazwa, var);
+                RemoveElementOperacji(nazwa, operacjaZListy);
             }
         }
 
