@@ -414,41 +414,41 @@ namespace Intergon
         {
             if (mStanowisko.mSelectedCzynnosc != null)
             {
-                Task tex = mStanowisko.mSelectedCzynnosc;
-                RFSciskRekiL.Text = string.Format("{0:0.##}", tex.RFSciskL);
-                RFSciskRekiP.Text = string.Format("{0:0.##}", tex.RFSciskP);
-                RFChwytPalcowyL.Text = string.Format("{0:0.##}", tex.RFPalcowyL);
-                RFChwytPalcowyP.Text = string.Format("{0:0.##}", tex.RFPalcowyP);
-                RFChwytSzczypcowyL.Text = string.Format("{0:0.##}", tex.RFSzczypcowyL);
-                RFChwytSzczypcowyP.Text = string.Format("{0:0.##}", tex.RFSzczypcowyP);
-                RFPchanieL.Text = string.Format("{0:0.##}", tex.RFPchanieL);
-                RFPchanieP.Text = string.Format("{0:0.##}", tex.RFPchanieP);
-                RFPodnoszenieL.Text = string.Format("{0:0.##}", tex.RFPodnoszenieL);
-                RFPodnoszenieP.Text = string.Format("{0:0.##}", tex.RFPodnoszenieP);
-                RFOdwracanieL.Text = string.Format("{0:0.##}", tex.RFOdwracanieL);
-                RFOdwracanieP.Text = string.Format("{0:0.##}", tex.RFOdwracanieP);
-                RFNawracanieL.Text = string.Format("{0:0.##}", tex.RFNawracanieL);
-                RFNawracanieP.Text = string.Format("{0:0.##}", tex.RFNawracanieP);
-                RFNaciskKonczynyDolnejL.Text = string.Format("{0:0.##}", tex.RFNaciskKonczynyDolnejL);
-                RFNaciskKonczynyDolnejP.Text = string.Format("{0:0.##}", tex.RFNaciskKonczynyDolnejP);
+                Task czynnosc = mStanowisko.mSelectedCzynnosc;
+                RFSciskRekiL.Text = string.Format("{0:0.##}", czynnosc.RFSciskL);
+                RFSciskRekiP.Text = string.Format("{0:0.##}", czynnosc.RFSciskP);
+                RFChwytPalcowyL.Text = string.Format("{0:0.##}", czynnosc.RFPalcowyL);
+                RFChwytPalcowyP.Text = string.Format("{0:0.##}", czynnosc.RFPalcowyP);
+                RFChwytSzczypcowyL.Text = string.Format("{0:0.##}", czynnosc.RFSzczypcowyL);
+                RFChwytSzczypcowyP.Text = string.Format("{0:0.##}", czynnosc.RFSzczypcowyP);
+                RFPchanieL.Text = string.Format("{0:0.##}", czynnosc.RFPchanieL);
+                RFPchanieP.Text = string.Format("{0:0.##}", czynnosc.RFPchanieP);
+                RFPodnoszenieL.Text = string.Format("{0:0.##}", czynnosc.RFPodnoszenieL);
+                RFPodnoszenieP.Text = string.Format("{0:0.##}", czynnosc.RFPodnoszenieP);
+                RFOdwracanieL.Text = string.Format("{0:0.##}", czynnosc.RFOdwracanieL);
+                RFOdwracanieP.Text = string.Format("{0:0.##}", czynnosc.RFOdwracanieP);
+                RFNawracanieL.Text = string.Format("{0:0.##}", czynnosc.RFNawracanieL);
+                RFNawracanieP.Text = string.Format("{0:0.##}", czynnosc.RFNawracanieP);
+                RFNaciskKonczynyDolnejL.Text = string.Format("{0:0.##}", czynnosc.RFNaciskKonczynyDolnejL);
+                RFNaciskKonczynyDolnejP.Text = string.Format("{0:0.##}", czynnosc.RFNaciskKonczynyDolnejP);
 
                 // The posture risk values are written to two label sets, the plain ones and the
                 // ones ending in S. Both sets must be kept in step whenever a value is added or
                 // renamed.
-                pozycjaCialaRfSzyja.Text = string.Format("{0:0.##}", tex.RFSzyja);
+                pozycjaCialaRfSzyja.Text = string.Format("{0:0.##}", czynnosc.RFSzyja);
                 // The back risk value comes from FRPlecy, spelled this way in the activity.
-                pozycjaCialaRfPlecy.Text = string.Format("{0:0.##}", tex.FRPlecy);
-                pozycjaCialaRfGornaLewa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaGornaL);
-                pozycjaCialaRfGornaPrawa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaGornaP);
-                pozycjaCialaRfDolnaLewa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaDolnaLS);
-                pozycjaCialaRfDolnaPrawa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaDolnaPS);
+                pozycjaCialaRfPlecy.Text = string.Format("{0:0.##}", czynnosc.FRPlecy);
+                pozycjaCialaRfGornaLewa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaGornaL);
+                pozycjaCialaRfGornaPrawa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaGornaP);
+                pozycjaCialaRfDolnaLewa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaDolnaLS);
+                pozycjaCialaRfDolnaPrawa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaDolnaPS);
 
-                pozycjaCialaRfSzyjaS.Text = string.Format("{0:0.##}", tex.RFSzyja);
-                pozycjaCialaRfPlecyS.Text = string.Format("{0:0.##}", tex.FRPlecy);
-                pozycjaCialaRfGornaLewaS.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaGornaL);
-                pozycjaCialaRfGornaPrawaS.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaGornaP);
-                pozycjaCialaRfDolnaLewaS.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaDolnaLS);
-                pozycjaCialaRfDolnaPrawaS.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaDolnaPS);
+                pozycjaCialaRfSzyjaS.Text = string.Format("{0:0.##}", czynnosc.RFSzyja);
+                pozycjaCialaRfPlecyS.Text = string.Format("{0:0.##}", czynnosc.FRPlecy);
+                pozycjaCialaRfGornaLewaS.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaGornaL);
+                pozycjaCialaRfGornaPrawaS.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaGornaP);
+                pozycjaCialaRfDolnaLewaS.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaDolnaLS);
+                pozycjaCialaRfDolnaPrawaS.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaDolnaPS);
             }
         }
 
@@ -460,23 +460,23 @@ namespace Intergon
         {
             if (mStanowisko.mSelectedCzynnosc != null)
             {
-                Task tex = mStanowisko.mSelectedCzynnosc;
-                MaxSciskRekiL.Text = string.Format("{0:0.#}", tex.MaxSciskL);
-                MaxSciskRekiP.Text = string.Format("{0:0.#}", tex.MaxSciskP);
-                MaxChwytPalcowyL.Text = string.Format("{0:0.#}", tex.MaxPalcowyL);
-                MaxChwytPalcowyP.Text = string.Format("{0:0.#}", tex.MaxPalcowyP);
-                MaxChwytSzczypcowyL.Text = string.Format("{0:0.#}", tex.MaxSzczypcowyL);
-                MaxChwytSzczypcowyP.Text = string.Format("{0:0.#}", tex.MaxSzczypcowyP);
-                MaxPchanieL.Text = string.Format("{0:0.#}", tex.MaxPchanieL);
-                MaxPchanieP.Text = string.Format("{0:0.#}", tex.MaxPchanieP);
-                MaxPodnoszenieL.Text = string.Format("{0:0.#}", tex.MaxPodnoszenieL);
-                MaxPodnoszenieP.Text = string.Format("{0:0.#}", tex.MaxPodnoszenieP);
-                MaxOdwracanieL.Text = string.Format("{0:0.#}", tex.MaxOdwracanieL);
-                MaxOdwracanieP.Text = string.Format("{0:0.#}", tex.MaxOdwracanieP);
-                MaxNawracanieL.Text = string.Format("{0:0.#}", tex.MaxNawracanieL);
-                MaxNawracanieP.Text = string.Format("{0:0.#}", tex.MaxNawracanieP);
-                MaxNaciskKonczynyDolnejL.Text = string.Format("{0:0.#}", tex.MaxNaciskKonczynyDolnejL);
-                MaxNaciskKonczynyDolnejP.Text = string.Format("{0:0.#}", tex.MaxNaciskKonczynyDolnejP);
+                Task czynnosc = mStanowisko.mSelectedCzynnosc;
+                MaxSciskRekiL.Text = string.Format("{0:0.#}", czynnosc.MaxSciskL);
+                MaxSciskRekiP.Text = string.Format("{0:0.#}", czynnosc.MaxSciskP);
+                MaxChwytPalcowyL.Text = string.Format("{0:0.#}", czynnosc.MaxPalcowyL);
+                MaxChwytPalcowyP.Text = string.Format("{0:0.#}", czynnosc.MaxPalcowyP);
+                MaxChwytSzczypcowyL.Text = string.Format("{0:0.#}", czynnosc.MaxSzczypcowyL);
+                MaxChwytSzczypcowyP.Text = string.Format("{0:0.#}", czynnosc.MaxSzczypcowyP);
+                MaxPchanieL.Text = string.Format("{0:0.#}", czynnosc.MaxPchanieL);
+                MaxPchanieP.Text = string.Format("{0:0.#}", czynnosc.MaxPchanieP);
+                MaxPodnoszenieL.Text = string.Format("{0:0.#}", czynnosc.MaxPodnoszenieL);
+                MaxPodnoszenieP.Text = string.Format("{0:0.#}", czynnosc.MaxPodnoszenieP);
+                MaxOdwracanieL.Text = string.Format("{0:0.#}", czynnosc.MaxOdwracanieL);
+                MaxOdwracanieP.Text = string.Format("{0:0.#}", czynnosc.MaxOdwracanieP);
+                MaxNawracanieL.Text = string.Format("{0:0.#}", czynnosc.MaxNawracanieL);
+                MaxNawracanieP.Text = string.Format("{0:0.#}", czynnosc.MaxNawracanieP);
+                MaxNaciskKonczynyDolnejL.Text = string.Format("{0:0.#}", czynnosc.MaxNaciskKonczynyDolnejL);
+                MaxNaciskKonczynyDolnejP.Text = string.Format("{0:0.#}", czynnosc.MaxNaciskKonczynyDolnejP);
             }
         }
 
@@ -489,28 +489,28 @@ namespace Intergon
         {
             if (mStanowisko.mSelectedCzynnosc != null)
             {
-                Task tex = mStanowisko.mSelectedCzynnosc;
-                PCMaxSciskRekiL.Text = string.Format("{0:0.#}", tex.MaxSciskL);
-                PCMaxSciskRekiP.Text = string.Format("{0:0.#}", tex.MaxSciskP);
-                PCMaxChwytPalcowyL.Text = string.Format("{0:0.#}", tex.MaxPalcowyL);
-                PCMaxChwytPalcowyP.Text = string.Format("{0:0.#}", tex.MaxPalcowyP);
-                PCMaxChwytSzczypcowyL.Text = string.Format("{0:0.#}", tex.MaxSzczypcowyL);
-                PCMaxChwytSzczypcowyP.Text = string.Format("{0:0.#}", tex.MaxSzczypcowyP);
-                PCMaxPchanieL.Text = string.Format("{0:0.#}", tex.MaxPchanieL);
-                PCMaxPchanieP.Text = string.Format("{0:0.#}", tex.MaxPchanieP);
-                PCMaxPodnoszenieL.Text = string.Format("{0:0.#}", tex.MaxPodnoszenieL);
-                PCMaxPodnoszenieP.Text = string.Format("{0:0.#}", tex.MaxPodnoszenieP);
-                PCMaxOdwracanieL.Text = string.Format("{0:0.#}", tex.MaxOdwracanieL);
-                PCMaxOdwracanieP.Text = string.Format("{0:0.#}", tex.MaxOdwracanieP);
-                PCMaxNawracanieL.Text = string.Format("{0:0.#}", tex.MaxNawracanieL);
-                PCMaxNawracanieP.Text = string.Format("{0:0.#}", tex.MaxNawracanieP);
+                Task czynnosc = mStanowisko.mSelectedCzynnosc;
+                PCMaxSciskRekiL.Text = string.Format("{0:0.#}", czynnosc.MaxSciskL);
+                PCMaxSciskRekiP.Text = string.Format("{0:0.#}", czynnosc.MaxSciskP);
+                PCMaxChwytPalcowyL.Text = string.Format("{0:0.#}", czynnosc.MaxPalcowyL);
+                PCMaxChwytPalcowyP.Text = string.Format("{0:0.#}", czynnosc.MaxPalcowyP);
+                PCMaxChwytSzczypcowyL.Text = string.Format("{0:0.#}", czynnosc.MaxSzczypcowyL);
+                PCMaxChwytSzczypcowyP.Text = string.Format("{0:0.#}", czynnosc.MaxSzczypcowyP);
+                PCMaxPchanieL.Text = string.Format("{0:0.#}", czynnosc.MaxPchanieL);
+                PCMaxPchanieP.Text = string.Format("{0:0.#}", czynnosc.MaxPchanieP);
+                PCMaxPodnoszenieL.Text = string.Format("{0:0.#}", czynnosc.MaxPodnoszenieL);
+                PCMaxPodnoszenieP.Text = string.Format("{0:0.#}", czynnosc.MaxPodnoszenieP);
+                PCMaxOdwracanieL.Text = string.Format("{0:0.#}", czynnosc.MaxOdwracanieL);
+                PCMaxOdwracanieP.Text = string.Format("{0:0.#}", czynnosc.MaxOdwracanieP);
+                PCMaxNawracanieL.Text = string.Format("{0:0.#}", czynnosc.MaxNawracanieL);
+                PCMaxNawracanieP.Text = string.Format("{0:0.#}", czynnosc.MaxNawracanieP);
 
-                pozycjaCialaRfSzyja.Text = string.Format("{0:0.##}", tex.RFSzyja);
-                pozycjaCialaRfPlecy.Text = string.Format("{0:0.##}", tex.FRPlecy);
-                pozycjaCialaRfGornaLewa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaGornaL);
-                pozycjaCialaRfGornaPrawa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaGornaP);
-                pozycjaCialaRfDolnaLewa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaDolnaLS);
-                pozycjaCialaRfDolnaPrawa.Text = string.Format("{0:0.##}", tex.WzglednaKonczynaDolnaPS);
+                pozycjaCialaRfSzyja.Text = string.Format("{0:0.##}", czynnosc.RFSzyja);
+                pozycjaCialaRfPlecy.Text = string.Format("{0:0.##}", czynnosc.FRPlecy);
+                pozycjaCialaRfGornaLewa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaGornaL);
+                pozycjaCialaRfGornaPrawa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaGornaP);
+                pozycjaCialaRfDolnaLewa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaDolnaLS);
+                pozycjaCialaRfDolnaPrawa.Text = string.Format("{0:0.##}", czynnosc.WzglednaKonczynaDolnaPS);
             }
         }
 
@@ -642,19 +642,19 @@ namespace Intergon
             if (mStanowisko.mSelectedCzynnosc == null) return;
                         
             BodyPostureAngels angles = mStanowisko.mSelectedCzynnosc.Katy;
-            bool one = false;
-            bool two = false;
-            bool three = false;
+            bool czteryKonczyny = false;
+            bool trzyGornaLewa = false;
+            bool trzyGornaPrawa = false;
             // A value of 2 in any of these three fields marks the posture as horizontal. That
             // switches the view to a single model and turns on axis mode.
             if (mStanowisko.mSelectedCzynnosc.Katy.CzteryKonczyny == 2)
-                one = true;
+                czteryKonczyny = true;
             if(mStanowisko.mSelectedCzynnosc.Katy.TrzyGornaLewa == 2)
-                two = true;
+                trzyGornaLewa = true;
             if(mStanowisko.mSelectedCzynnosc.Katy.TrzyGornaPrawa ==2)
-                three = true;
+                trzyGornaPrawa = true;
 
-            if (one || two || three)
+            if (czteryKonczyny || trzyGornaLewa || trzyGornaPrawa)
             {
                 intergonControl3D1.ShowOneHuman();
                 // FlagaOsie must be set before UpdateScrollOsie runs, and axis reset reads it

@@ -552,9 +552,9 @@ namespace Intergon
 
             List<string> taskList = new List<string>();
 
-            foreach (var list in mStanowisko.mCzynnosci)
+            foreach (var czynnosc in mStanowisko.mCzynnosci)
             {
-                taskList.Add(list.Nazwa);
+                taskList.Add(czynnosc.Nazwa);
 
             }
 

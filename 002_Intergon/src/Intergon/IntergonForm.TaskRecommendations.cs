@@ -21,16 +21,16 @@ namespace Intergon
             string flagaKoloru = "";
             // The Polish header is the default. It is replaced only when the language is exactly
             // English, so any other language value keeps Polish here.
-            string st_ot_cc = "\nZe względu na taką samą pozycję ciała i taką samą wartość wywieranej siły, następujące czynności zostały połączone ze sobą w jedną czynność: ";
+            string opisPolaczonych = "\nZe względu na taką samą pozycję ciała i taką samą wartość wywieranej siły, następujące czynności zostały połączone ze sobą w jedną czynność: ";
 
             if (CPlikIntegron.mJezyk == JEZYK.Angielski)
-                st_ot_cc = "\nDue to the same body posture and the same value of exerted force, the following tasks were combined into one task: ";
+                opisPolaczonych = "\nDue to the same body posture and the same value of exerted force, the following tasks were combined into one task: ";
             // Every merged entry is appended to the header, but the header only reaches the output
             // when more than one task was merged (see the end of the method).
             foreach (var czynnoscPolaczona in ccc.mCzynnosciPolaczone)
             {
-                if (CPlikIntegron.mJezyk == JEZYK.Polski) st_ot_cc += $"\n ^ {czynnoscPolaczona.mCzynnosc.Nazwa} (operacja podstawowa: \"{czynnoscPolaczona.mOperacjaPodstawowa.Nazwa}\" w operacji głównej: \"{czynnoscPolaczona.mOperacjaGlowna.Nazwa}\")";
-                else st_ot_cc += $"\n ^ {czynnoscPolaczona.mCzynnosc.Nazwa} (basic operation: \"{czynnoscPolaczona.mOperacjaPodstawowa.Nazwa}\" in main operation: \"{czynnoscPolaczona.mOperacjaGlowna.Nazwa}\")";
+                if (CPlikIntegron.mJezyk == JEZYK.Polski) opisPolaczonych += $"\n ^ {czynnoscPolaczona.mCzynnosc.Nazwa} (operacja podstawowa: \"{czynnoscPolaczona.mOperacjaPodstawowa.Nazwa}\" w operacji głównej: \"{czynnoscPolaczona.mOperacjaGlowna.Nazwa}\")";
+                else opisPolaczonych += $"\n ^ {czynnoscPolaczona.mCzynnosc.Nazwa} (basic operation: \"{czynnoscPolaczona.mOperacjaPodstawowa.Nazwa}\" in main operation: \"{czynnoscPolaczona.mOperacjaGlowna.Nazwa}\")";
             }
 
             switch (mStanowisko.mSelectedCzescCiala)
@@ -348,9 +348,9 @@ namespace Intergon
 
             }
             // The merged-task list is added only when at least two tasks were combined, because a
-            // single entry is just the task itself. st_ot_cc already starts with a newline, so a
+            // single entry is just the task itself. opisPolaczonych already starts with a newline, so a
             // blank line separates it from the preceding text.
-            if (ccc.mCzynnosciPolaczone.Count > 1) rekomendacja += "\n" + st_ot_cc;
+            if (ccc.mCzynnosciPolaczone.Count > 1) rekomendacja += "\n" + opisPolaczonych;
 
 
 
