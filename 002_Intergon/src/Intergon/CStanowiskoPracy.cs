@@ -2367,12 +2367,12 @@ namespace Intergon
         /// <summary>
         /// The element list is shared, not copied, so edits to it affect both main operations.
         /// </summary>
-        public void AddKopiujOpercjaGlowna(string nazwa, int liczbaPowtorzen, List<ElementOperacji> Listaczyy)
+        public void AddKopiujOpercjaGlowna(string nazwa, int liczbaPowtorzen, List<ElementOperacji> elementy)
         {
             Operacja operacja = new Operacja();
             operacja.Nazwa = nazwa;
             operacja.LiczbaPowtorzen = liczbaPowtorzen;
-            operacja.Elementy = Listaczyy;
+            operacja.Elementy = elementy;
             mOperacjeGlowne.Add(operacja);
         }
 

@@ -22,17 +22,17 @@ namespace Intergon
         /// </summary>
         private void WyswietlObrazek(System.Object sender, System.EventArgs e)
         {
-            string Df = null;
+            string plikObrazka = null;
             string ObrazekCzynnosci = null;
-            string m = null;
+            string nazwaCzynnosci = null;
 
             if (dataGridViewCzynnosciUSP.SelectedCells.Count > 0)
             {
-                m = (string)dataGridViewCzynnosciUSP.SelectedCells[0].Value;
+                nazwaCzynnosci = (string)dataGridViewCzynnosciUSP.SelectedCells[0].Value;
 
-                if (m != null)
+                if (nazwaCzynnosci != null)
                 {
-                    Df = m + ".jpg";
+                    plikObrazka = nazwaCzynnosci + ".jpg";
                 }
                 else
                 {
@@ -46,8 +46,8 @@ namespace Intergon
                 // the task picture is not looked up.
                 if (lastFolder != null)
                 {
-                    if (Df != null)
-                        ObrazekCzynnosci = Path.Combine(TlastFolder, Df);
+                    if (plikObrazka != null)
+                        ObrazekCzynnosci = Path.Combine(TlastFolder, plikObrazka);
                 }
                 else
                 {
