@@ -136,7 +136,7 @@ namespace Intergon
         /// <summary>
         /// Same three-step culture fallback as DoubleTryParse, for float.
         /// </summary>
-        bool FloatTryParse(string s, out float f)
+        internal static bool FloatTryParse(string s, out float f)
         {
             if (float.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out f) == true)
                 return true;

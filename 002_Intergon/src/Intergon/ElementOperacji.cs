@@ -43,7 +43,7 @@ namespace Intergon
         /// Tries the current culture first, then with '.' swapped to ',', then ',' swapped to '.',
         /// so "2.5" and "2,5" both load whatever the locale. Falls back to 0 when none parse.
         /// </summary>
-        float FloatFromString(string t, out float value)
+        internal static float FloatFromString(string t, out float value)
         {
             string t2 = t;
             float ret = 0;

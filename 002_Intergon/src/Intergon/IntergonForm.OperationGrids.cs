@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -220,8 +219,8 @@ namespace Intergon
         }
 
         /// <summary>
-        /// The duration accepts a decimal comma or point, tried in the same order as the file
-        /// reader (ElementOperacji), and text that does not parse gives 0.
+        /// The duration is read as the file reader reads it (ElementOperacji.FloatFromString): a
+        /// decimal comma or point, and 0 for text that does not parse.
         /// </summary>
         private void dataGridViewCzynnosciOperacjaPoddstawowaUSP_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
@@ -229,10 +228,7 @@ namespace Intergon
             Operacja op = WybranaOperacja(dataGridViewOperacjePodstawoweUSP, mStanowisko.mOperacjePodstawowe);
             if (op == null || e.RowIndex < 0 || e.RowIndex >= op.Elementy.Count) return;
             string t = Convert.ToString(dataGridViewCzynnosciOperacjaPoddstawowaUSP.Rows[e.RowIndex].Cells[1].Value);
-            float f;
-            if (!float.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out f) && !float.TryParse(t.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out f))
-                float.TryParse(t.Replace(",", "."), NumberStyles.Float, CultureInfo.CurrentCulture, out f);
-            op.Elementy[e.RowIndex].CzasTrwania = f;
+            ElementOperacji.FloatFromString(t, out op.Elementy[e.RowIndex].CzasTrwania);
         }
 
         private void dataGridViewCzynnosciOperacjaPoddstawowaUSP_UserAddedRow(object sender, DataGridViewRowEventArgs e)
@@ -310,16 +306,12 @@ namespace Intergon
         }
 
         /// <summary>
-        /// Parsed as Wczytaj parses the saved count (CPlikIntegron.FloatTryParse order, 0 when it
-        /// does not parse), and the text is kept as the value Wczytaj puts back into the box.
+        /// Parsed as Wczytaj parses the saved count (CPlikIntegron.FloatTryParse, 0 when it does
+        /// not parse), and the text is kept as the value Wczytaj puts back into the box.
         /// </summary>
         private void LiczbaOpGlowna_TextChanged(object sender, EventArgs e)
         {
-            string t = LiczbaOpGlowna.Text;
-            float f;
-            if (!float.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out f) && !float.TryParse(t = t.Replace(",", "."), NumberStyles.Float, CultureInfo.CurrentCulture, out f))
-                float.TryParse(t.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out f);
-            mStanowisko.LiczbaZestawuOperacji = f;
+            CPlikIntegron.FloatTryParse(LiczbaOpGlowna.Text, out mStanowisko.LiczbaZestawuOperacji);
             CPlikIntegron.LiczbaZestawuStatic = LiczbaOpGlowna.Text;
         }
 
