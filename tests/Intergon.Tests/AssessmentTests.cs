@@ -123,6 +123,21 @@ namespace Intergon.Tests
         }
 
         [Fact]
+        public void UpperLimbRecommendationTexts()
+        {
+            // Past the high unit load a wrist angle alone, adduction or abduction, opens the advice on angles.
+            Assert.Contains("przywodzenia w nadgarstku", (string)f.Call("TaskUpperLimb", 0.0, 0.0, -18.0, 0.0, 0.4f));
+            Assert.Contains("odwodzenia w nadgarstku", (string)f.Call("TaskUpperLimb", 0.0, 0.0, 25.0, 0.0, 0.4f));
+            // A low unit load is told in English alone.
+            try
+            {
+                CPlikIntegron.mJezyk = JEZYK.Angielski;
+                Assert.StartsWith("This task", (string)f.Call("TaskUpperLimb", 0.0, 0.0, 0.0, 0.0, 0.1f));
+            }
+            finally { CPlikIntegron.mJezyk = JEZYK.Polski; }
+        }
+
+        [Fact]
         public void WorkingDayForOneBodyPart()
         {
             CStanowiskoPracy s = Small();

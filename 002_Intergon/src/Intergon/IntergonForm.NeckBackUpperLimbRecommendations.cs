@@ -261,7 +261,7 @@ namespace Intergon
 
             if (tRF <= 0.15f)
             {
-                arecomendation += "Czynność ta, ze względu na obciążenie jednostkowe stanowi niewielkie zagrożenie i nie wymaga zmian. ";
+                if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += "Czynność ta, ze względu na obciążenie jednostkowe stanowi niewielkie zagrożenie i nie wymaga zmian. ";
                 if (CPlikIntegron.mJezyk == JEZYK.Angielski) arecomendation += "This task, due to the duration, poses low risk and does not require any changes. ";
 
                 // This gate lets Q7 open it below -45 or above 60, but the wrist checks below fire
@@ -467,10 +467,10 @@ namespace Intergon
                 arecomendation = "Czynność ta stanowi bardzo duże zagrożenie rozwoju dolegliwości mięśniowo-szkieletowych ze względu na bardzo wysoki poziom obciążenia jednostkowego. Zatem, konieczne jest wprowadzenie zmian prowadzących do zmniejszenia wartości obciążenia jednostkowego tej czynności. Obciążenie jednostkowe powinno być poniżej 0,35 (najlepiej poniżej 0,15). ";
                 if (CPlikIntegron.mJezyk == JEZYK.Angielski) arecomendation = "This task poses a very high risk of developing musculoskeletal disorders due to the very high level of unit load. It means, that it is necessary to introduce changes leading to a reduction in the unit load of this task. The unit load should be below 0.35 (preferable below 0.15).";
 
-                // The high-band gate tests Q6 against -20/30 and Q7 against -10/10, while the
-                // wrist checks below use Q6 splits at -15/-10/10/20 and Q7 splits at
-                // -40/-20/30/40. Which fragments appear therefore depends on both sets of bounds.
-                if (upperLimbQ1 > 30 | upperLimbQ2 > 45 | upperLimbQ6 < -20 | upperLimbQ6 > 30 | upperLimbQ7 < -10 | upperLimbQ7 > 10)
+                // High-band gate: the same as the middle band's, Q7 outside -20..30 and Q6
+                // outside -10..10, as the wrist checks below split Q6 at -15/-10/10/20 and Q7 at
+                // -40/-20/30/40.
+                if (upperLimbQ1 > 30 | upperLimbQ2 > 45 | upperLimbQ7 < -20 | upperLimbQ7 > 30 | upperLimbQ6 < -10 | upperLimbQ6 > 10)
                 {
                     if (CPlikIntegron.mJezyk == JEZYK.Polski) arecomendation += "Można to osiągnąć poprzez zmniejszenie wartości kątów. Szczególną uwagę należy zwrócić na:";
                     else arecomendation += "This can be achieved by reducing the angle values. Particular attention should be paid to:";
@@ -564,8 +564,8 @@ namespace Intergon
                         arecomendation += DoRekomend(Math.Abs(upperLimbQ7), nazwaRuchu, 20, zmiana);
                     }
 
-                    // In this band wrist flexion is reported only from above 30. Values 10 < Q7 <=
-                    // 30 can open the gate but add no fragment.
+                    // In this band wrist flexion is reported only from above 30, where the gate
+                    // opens.
                     if (upperLimbQ7 > 30 & upperLimbQ7 < 40)
                     {
                         string nazwaRuchu = ""; string zmiana = "";
