@@ -105,6 +105,9 @@ namespace Intergon.Tests
             Click(4, 8);
             Assert.Contains("Kąt zginania szyi (dla tej czynności wynosi 90°)", text.Text);
             Assert.Equal(Color.Orange, text.BackColor);
+            // The activity's cell stays selected, so the next choice, here by the keys, counts.
+            g.CurrentCell = g.Rows[1].Cells[0];
+            Assert.Contains("większy niż Wskaźnik Obciążenia dla całego dnia", text.Text);
         }
 
         [Fact]

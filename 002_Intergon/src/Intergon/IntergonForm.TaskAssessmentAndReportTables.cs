@@ -531,9 +531,10 @@ namespace Intergon
                                         textRekomendacjaCzynnosc.BackColor = Color.Yellow;
                                     if (Kolor == "Duze")
                                         textRekomendacjaCzynnosc.BackColor = Color.Orange;
-                                    // The flag is set before selecting again so the
-                                    // SelectionChanged raised by the next line is ignored.
-                                    mAutomaticSelect = true;
+                                    // The flag is set only where the next line changes the
+                                    // selection, as only then it raises a SelectionChanged to
+                                    // ignore; with no rebuild the cell is still selected.
+                                    mAutomaticSelect = !dataGridOcenaPojedynczeCzynnosci.Rows[selectedrowindex].Cells[selectedcolindex].Selected;
                                     dataGridOcenaPojedynczeCzynnosci.Rows[selectedrowindex].Cells[selectedcolindex].Selected = true;
                                 }
                                 break;
