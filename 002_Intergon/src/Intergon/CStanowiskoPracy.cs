@@ -2222,7 +2222,7 @@ namespace Intergon
 
         /// <summary>
         /// The copy receives the original name with "Copy" appended. It is added to mCzynnosci
-        /// here, and AddKopiujCzynnosc adds the passed task once more.
+        /// here, and AddKopiujCzynnosc returns it.
         /// </summary>
         public Task InitKopiujCzynnosc(Task czyn)
         {
@@ -2342,9 +2342,7 @@ namespace Intergon
 
         public Task AddKopiujCzynnosc(Task czynnosc)
         {            
-            InitKopiujCzynnosc(czynnosc);
-            mCzynnosci.Add(czynnosc);
-            return czynnosc;
+            return InitKopiujCzynnosc(czynnosc);
         }
 
         public void AddOpercjaPodstawowa(string nazwa)
