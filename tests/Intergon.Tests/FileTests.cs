@@ -109,6 +109,23 @@ namespace Intergon.Tests
             Assert.False(File.Exists(path));
             Assert.False(Close("buttonTak").Cancel);
             Assert.True(File.Exists(path)); // saved to the last file without asking
+
+            // Tak that saves nothing keeps the program open: the last file's folder is gone, or the save dialog is cancelled.
+            FormClosingEventArgs Unsaved(string lastFile)
+            {
+                f.Plik.mLastFileName = lastFile;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, a) =>
+                {
+                    foreach (Form d in Application.OpenForms.OfType<Form>().Where(x => x.Visible && x != f.Form && !(x is FormCzyZapisac)).ToArray())
+                        d.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                try { return Close("buttonTak"); }
+                finally { timer.Stop(); timer.Dispose(); }
+            }
+            Assert.True(Unsaved(Path.Combine(dir, "brak", "zamkniecie.xml")).Cancel);
+            Assert.True(Unsaved("").Cancel);
         }
 
         static void Xlsx(string path, params (string name, object[][] rows)[] sheets)

@@ -137,8 +137,9 @@ namespace Intergon
 
         }
 
-        private void ZapiszJako()
+        private bool ZapiszJako()
         {
+            bool zapisano = false;
             TlastFolder = "";
             // Moving focus to the tab control is meant to commit any grid or text edit still in
             // progress, so that it is included in the save. The result is not used.
@@ -161,7 +162,8 @@ namespace Intergon
                 this.lastFolder = System.IO.Path.GetDirectoryName(saveFileDialog1.FileName);
             if (saveFileDialog1.FileName != "")
             {
-                if (mPlikIntegron.ZapiszJako(saveFileDialog1.FileName))
+                zapisano = mPlikIntegron.ZapiszJako(saveFileDialog1.FileName);
+                if (zapisano)
                     this.Text = Path.GetFileName(saveFileDialog1.FileName);
                 else
                 {
@@ -184,10 +186,13 @@ namespace Intergon
                     MessageBox.Show("The file could not be saved. Try again");
 
             }
-
+            return zapisano;
         }
 
-        private void Zapisz()
+        /// <summary>
+        /// Tells whether the assessment was written; a failure has been shown to the user.
+        /// </summary>
+        private bool Zapisz()
         {
             Boolean mFocusTest = MainTabControl.Focus();
             if (mFocusTest)
@@ -197,9 +202,17 @@ namespace Intergon
             // A stored name longer than 3 characters counts as a previous save, so the file is
             // overwritten without asking. Otherwise the user is asked for a file name.
             if (mPlikIntegron.mLastFileName.Length > 3)
-                mPlikIntegron.ZapiszJako(mPlikIntegron.mLastFileName);
+            {
+                if (mPlikIntegron.ZapiszJako(mPlikIntegron.mLastFileName))
+                    return true;
+                if (CPlikIntegron.mJezyk == JEZYK.Polski)
+                    MessageBox.Show("Nie udało się zapisać pliku.");
+                else
+                    MessageBox.Show("Failed to save the file.");
+                return false;
+            }
             else
-                ZapiszJako();
+                return ZapiszJako();
 
         }
 
@@ -210,8 +223,8 @@ namespace Intergon
             {
                 czyZapisac.English();
             }
-            // Cancel keeps the form open, and OK or Yes saves before closing. Any other result
-            // closes without saving.
+            // Cancel keeps the form open, and OK or Yes saves before closing, or keeps it open
+            // when nothing was saved. Any other result closes without saving.
             DialogResult result = czyZapisac.ShowDialog();
             if (result == DialogResult.Cancel)
             {
@@ -219,7 +232,7 @@ namespace Intergon
             }
             else if (result == DialogResult.OK || result == DialogResult.Yes)
             {
-                Zapisz();
+                e.Cancel = !Zapisz();
             }
         }
 
